@@ -127,8 +127,7 @@ public class BrinoCity : MonoBehaviour
 
     /// <summary>
     /// Resets every start picture and finish button that ShowAvtoVokzal may have turned on, so the
-    /// next opening starts from a clean state. The Borovsk finish button and start picture are not
-    /// in this reset list, so BorovskStartAvt stays active after closing the station from Borovsk.
+    /// next opening starts from a clean state.
     /// </summary>
     public void CloseAvtoVokzal()//метод закрытия автовокзала
     {
@@ -138,11 +137,13 @@ public class BrinoCity : MonoBehaviour
         KobiFinish.SetActive(false);
         YuganFinish.SetActive(false);
         GornozavodskFinish.SetActive(false);
+        BorovskFinish.SetActive(false);
         BrinoStartAvt.SetActive(false);
         HazarStartAvt.SetActive(false);
         KobiStartAvt.SetActive(false);
         YuganStartAvt.SetActive(false);
         GornozavodskStartAvt.SetActive(false);
+        BorovskStartAvt.SetActive(false);
         // Restores the button layer that the matching Show method hid, using the nameCity cached
         // at the last Show or in Awake.
         switch (nameCity)
@@ -169,8 +170,7 @@ public class BrinoCity : MonoBehaviour
     }
     /// <summary>
     /// Hides every cargo button so that opening the exchange in another town shows only that town's
-    /// cargo. gruz14 and BorovskStart are not in this list, so they stay active after closing from
-    /// Borovsk.
+    /// cargo.
     /// </summary>
     public void CloseZagruzka()//метод закрытия биржи грузоперевозок
     {
@@ -189,11 +189,13 @@ public class BrinoCity : MonoBehaviour
         gruz11.SetActive(false);
         gruz12.SetActive(false);
         gruz13.SetActive(false);
+        gruz14.SetActive(false);
         BrinoStart.SetActive(false);
         HazarStart.SetActive(false);
         KobiStart.SetActive(false);
         YuganStart.SetActive(false);
         GornozavodskStart.SetActive(false);
+        BorovskStart.SetActive(false);
         switch (nameCity)
         {
             case "brino":

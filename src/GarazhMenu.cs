@@ -434,6 +434,10 @@ public class GarazhMenu : MonoBehaviour
          {
              Gcar9.SetActive(true);
          }
+         if (Main.ActiveCar10.Equals("true"))
+         {
+             Gcar10.SetActive(true);
+         }
             
             break;
 
@@ -502,6 +506,10 @@ public class GarazhMenu : MonoBehaviour
          if (Main.ActiveCar11.Equals("true"))
          {
              Gcar17.SetActive(true);
+         }
+         if (Main.ActiveCar12.Equals("true"))
+         {
+             Gcar18.SetActive(true);
          }
             break;
 
