@@ -81,21 +81,21 @@ public class Host
                 trigger.tag = town;
                 trigger.AddComponent<Collider2D>();
             }
-            AddScript<Movecar>(typeof(Camera));
+            AddScript<Movecar>(true);
         }
     }
 
     // The script on an object of its own name; its public GameObject and Text fields get objects
     // named after the fields, and it wakes once they are filled, as in a loaded scene.
-    private T AddScript<T>(params Type[] alongside) where T : MonoBehaviour, new()
+    private T AddScript<T>(bool camera = false) where T : MonoBehaviour, new()
     {
         GameObject holder = new GameObject(typeof(T).Name);
         holder.SetActive(false);
-        foreach (Type type in alongside)
+        if (camera)
         {
-            typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(holder, null);
+            holder.AddComponent<Camera>();
+            holder.transform.position = new Vector3(0f, 0f, -10f);
         }
-        holder.transform.position = new Vector3(0f, 0f, -10f);
         T script = holder.AddComponent<T>();
         foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
         {

@@ -4,8 +4,9 @@ using UnityEngine;
 /// Holds each vehicle group's part choices in static fields, kept in PlayerPrefs as Main keeps its
 /// values: the tank size, the installed engine and its fuel grade, the springs (the 11 groups Izh to
 /// VIS515 only), tank and pad tiers, and whether the radar detector is bought. Each initializer is the
-/// first-run default: the stock tank full, the stock engine, no parts and no detector bought. The fuel
-/// prices have getters only and are never stored.
+/// first-run default: the stock tank's size, the stock engine, no parts and no detector bought. Awake
+/// replaces a default only when PlayerPrefs has that key. The fuel prices, a litre of each grade, have
+/// getters only and are never stored.
 /// </summary>
 public class Dvigateli : MonoBehaviour
 {

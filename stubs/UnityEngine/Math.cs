@@ -48,11 +48,6 @@ namespace UnityEngine
             currentVelocity = (currentVelocity - temp * omega) * decay;
             return target + (change + temp) * decay;
         }
-
-        public override string ToString()
-        {
-            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:0.00}, {1:0.00}, {2:0.00})", x, y, z);
-        }
     }
 
     public struct Quaternion

@@ -223,7 +223,6 @@ namespace UnityEngine
         public Vector3 localEulerAngles
         {
             get { return rotation.eulerAngles; }
-            set { rotation = Quaternion.Euler(value.x, value.y, value.z); }
         }
     }
 }
