@@ -275,10 +275,8 @@ public class Host
     {
         StringBuilder text = new StringBuilder("scene " + sceneName + "\n");
         List<GameObject> shown = fieldObjects.Values.Where(g => g.activeInHierarchy).ToList();
-        if (Car() != null)
-        {
-            shown.Add(Car());
-        }
+        // The copies the scripts made: the garage's preview and the car on a route.
+        shown.AddRange(UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject).Where(g => g.name.EndsWith("(Clone)")));
         text.Append("shown " + string.Join(" ", shown.Where(g => g.GetComponent<Text>() == null).Select(g => g.name)) + "\n");
         foreach (GameObject g in shown)
         {

@@ -36,17 +36,14 @@ namespace UnityEngine
             return new Vector3(a.x * d, a.y * d, a.z * d);
         }
 
-        // Moves towards target like a critically damped spring that settles in about smoothTime,
-        // over one Time.deltaTime step; velocity carries the spring's state between calls.
+        // Closes the gap to target by the share that an exponential approach with time constant
+        // smoothTime makes in one Time.deltaTime step; currentVelocity keeps that step's speed.
         public static Vector3 SmoothDamp(Vector3 current, Vector3 target, ref Vector3 currentVelocity, float smoothTime)
         {
-            float omega = 2f / Math.Max(0.0001f, smoothTime);
-            float x = omega * Time.deltaTime;
-            float decay = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
-            Vector3 change = current - target;
-            Vector3 temp = (currentVelocity + change * omega) * Time.deltaTime;
-            currentVelocity = (currentVelocity - temp * omega) * decay;
-            return target + (change + temp) * decay;
+            float share = 1f - (float)Math.Exp(-Time.deltaTime / Math.Max(0.0001f, smoothTime));
+            Vector3 next = current + (target - current) * share;
+            currentVelocity = (next - current) * (1f / Time.deltaTime);
+            return next;
         }
     }
 
