@@ -126,7 +126,7 @@ public class AvtoVokzal : MonoBehaviour
                 break;
 
             case "gornozavodsk":
-                this.rasstoyanie = 600;
+                this.rasstoyanie = 580;
                 this.way = 7;
                 break;
         }

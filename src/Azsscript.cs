@@ -111,15 +111,15 @@ public class Azsscript : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Sets the amount to pump to the free space in the tank, using the fuel level Update last
-	/// read. Pressing again during a fill restarts the count from the current gap rather than
-	/// adding to it. Example: maxfuel 60 and fuel 45 gives a target of 15.
+	/// Sets the amount to pump to the whole litres of free space in the tank, using the fuel level
+	/// Update last read. Pressing again during a fill restarts the count from the current gap
+	/// rather than adding to it. Example: maxfuel 60 and fuel 45 gives a target of 15.
 	/// </summary>
 	public void Buytoplivo()
 	{
 		float num = this.maxfuel;
 		float num2 = this.fuel;
-		this.targetfuel = num - num2;
+		this.targetfuel = (int)(num - num2);
 		this.pokupaem = true;
 	}
 
@@ -822,9 +822,7 @@ public class Azsscript : MonoBehaviour
 			}
 			break;
 		}
-		// Pumps whole litres at one per frame, so fill speed depends on frame rate. A fractional
-		// target still takes whole steps. For example, a target of 2.5 runs three frames and adds
-		// 3 litres, ending 0.5 above maxfuel.
+		// Pumps whole litres at one per frame, so fill speed depends on frame rate.
 		if (this.pokupaem)
 		{
 			if (this.targetfuel > 0f)

@@ -159,7 +159,7 @@ public class GarazhMenu : MonoBehaviour
             // Ownership is kept as the string "true" or "false", not as a bool. Update only
             // compares it with "true", so the button for this vehicle hides on the next frame.
             Main.ActiveCar1 = "false";
-            Main.Money +=Main.PriceCar1;
+            Main.Money +=Main.PriceCar1 / 2;
             break;
 
             case 2:

@@ -312,7 +312,7 @@ public class Main : MonoBehaviour
     private static float maxdamage2 = 11f;
     private static float maxacceleration3 = 1000f;
     private static float maxbrakeForce3 = 2000f;
-    private static float maxdamage3 = 9f;
+    private static float maxdamage3 = 10f;
     private static float maxacceleration4 = 700f;
     private static float maxbrakeForce4 = 1500f;
     private static float maxdamage4 = 14f;

@@ -100,7 +100,7 @@ public class JobTests
         Assert.False(host.Shown("Gcar9"));
 
         host.Type("click GarazhMenu.SellCar", "frame");
-        Assert.Equal((17000, "false", 0), (Main.Money, Main.ActiveCar1, Main.CarNumber));
+        Assert.Equal((7000 + 10000 / 2, "false", 0), (Main.Money, Main.ActiveCar1, Main.CarNumber));
         Assert.False(host.Shown("Icar1(Clone)") || host.Shown("Gcar8") || host.Shown("Gcar1"));
     }
 
