@@ -760,8 +760,8 @@ public class Sto : MonoBehaviour
 	public void BuyAntiradar()
 	{
 		// The charge is not checked against the balance here, so Money can go below zero.
-		global::Main.Money -= 10000;
-		global::Dvigateli.Antiradar = 1;
+		Main.Money -= 10000;
+		Dvigateli.Antiradar = 1;
 		this.BBuyAntiradar.SetActive(false);
 		this.BBoughtAntiradar.SetActive(true);
 		this.Updater();
@@ -1429,7 +1429,7 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1439,14 +1439,14 @@ public class Sto : MonoBehaviour
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 1500;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 3:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 1500;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1456,7 +1456,7 @@ public class Sto : MonoBehaviour
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1465,7 +1465,7 @@ public class Sto : MonoBehaviour
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 6000;
+						Main.Money -= 6000;
 						this.maxbrakeForce = 1600;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1474,7 +1474,7 @@ public class Sto : MonoBehaviour
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.maxbrakeForce = 1750;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1483,7 +1483,7 @@ public class Sto : MonoBehaviour
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.maxbrakeForce = 1750;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1494,7 +1494,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 14000;
+						Main.Money -= 14000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1505,7 +1505,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 21000;
+						Main.Money -= 21000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1517,7 +1517,7 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 14000;
+						Main.Money -= 14000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1527,56 +1527,56 @@ public class Sto : MonoBehaviour
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 21000;
+						Main.Money -= 21000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 43:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 1500;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 44:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 45:
-						global::Main.Money -= 6000;
+						Main.Money -= 6000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 46:
-						global::Main.Money -= 6000;
+						Main.Money -= 6000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 47:
-						global::Main.Money -= 6000;
+						Main.Money -= 6000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 48:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 49:
-						global::Main.Money -= 14000;
+						Main.Money -= 14000;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 4000;
@@ -1591,7 +1591,7 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 3000;
+						Main.Money -= 3000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1601,14 +1601,14 @@ public class Sto : MonoBehaviour
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 4500;
+						Main.Money -= 4500;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 3:
-						global::Main.Money -= 4500;
+						Main.Money -= 4500;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1618,7 +1618,7 @@ public class Sto : MonoBehaviour
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 4500;
+						Main.Money -= 4500;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1627,7 +1627,7 @@ public class Sto : MonoBehaviour
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 9000;
+						Main.Money -= 9000;
 						this.maxbrakeForce = 1950;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1636,7 +1636,7 @@ public class Sto : MonoBehaviour
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxbrakeForce = 2100;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1645,7 +1645,7 @@ public class Sto : MonoBehaviour
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxbrakeForce = 2100;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1656,7 +1656,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 21000;
+						Main.Money -= 21000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1667,7 +1667,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1679,7 +1679,7 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 21000;
+						Main.Money -= 21000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -1689,56 +1689,56 @@ public class Sto : MonoBehaviour
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 43:
-						global::Main.Money -= 4500;
+						Main.Money -= 4500;
 						this.maxbrakeForce = 1800;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 44:
-						global::Main.Money -= 4500;
+						Main.Money -= 4500;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 45:
-						global::Main.Money -= 9000;
+						Main.Money -= 9000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 46:
-						global::Main.Money -= 9000;
+						Main.Money -= 9000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 47:
-						global::Main.Money -= 9000;
+						Main.Money -= 9000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 48:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
 						this.kolodkiResCurr = this.kolodkiResMax;
 						break;
 					case 49:
-						global::Main.Money -= 21000;
+						Main.Money -= 21000;
 						this.maxbrakeForce = 2250;
 						this.brakeForce = this.maxbrakeForce;
 						this.kolodkiResMax = 5000;
@@ -2495,7 +2495,7 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 1000;
+						Main.Money -= 1000;
 						this.maxfuel = 60f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2503,12 +2503,12 @@ public class Sto : MonoBehaviour
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.maxfuel = 80f;
 						this.fuel = this.maxfuel;
 						break;
 					case 3:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.maxfuel = 80f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2516,28 +2516,28 @@ public class Sto : MonoBehaviour
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.maxfuel = 100f;
 						this.fuel = this.maxfuel;
 						break;
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxfuel = 150f;
 						this.fuel = this.maxfuel;
 						break;
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2546,7 +2546,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.maxfuel = 300f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2555,7 +2555,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2565,7 +2565,7 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.maxfuel = 300f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2573,42 +2573,42 @@ public class Sto : MonoBehaviour
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
 					case 43:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.maxfuel = 80f;
 						this.fuel = this.maxfuel;
 						break;
 					case 44:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.maxfuel = 100f;
 						this.fuel = this.maxfuel;
 						break;
 					case 45:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxfuel = 150f;
 						this.fuel = this.maxfuel;
 						break;
 					case 46:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxfuel = 150f;
 						this.fuel = this.maxfuel;
 						break;
 					case 47:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.maxfuel = 150f;
 						this.fuel = this.maxfuel;
 						break;
 					case 48:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
 					case 49:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2621,7 +2621,7 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.maxfuel = 80f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2629,12 +2629,12 @@ public class Sto : MonoBehaviour
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.maxfuel = 100f;
 						this.fuel = this.maxfuel;
 						break;
 					case 3:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.maxfuel = 100f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2642,28 +2642,28 @@ public class Sto : MonoBehaviour
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.maxfuel = 120f;
 						this.fuel = this.maxfuel;
 						break;
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 25000;
+						Main.Money -= 25000;
 						this.maxfuel = 250f;
 						this.fuel = this.maxfuel;
 						break;
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 25000;
+						Main.Money -= 25000;
 						this.maxfuel = 250f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2672,7 +2672,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2681,7 +2681,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.maxfuel = 500f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2691,7 +2691,7 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.maxfuel = 400f;
 						this.fuel = this.maxfuel;
 						break;
@@ -2699,42 +2699,42 @@ public class Sto : MonoBehaviour
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.maxfuel = 500f;
 						this.fuel = this.maxfuel;
 						break;
 					case 43:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.maxfuel = 100f;
 						this.fuel = this.maxfuel;
 						break;
 					case 44:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.maxfuel = 120f;
 						this.fuel = this.maxfuel;
 						break;
 					case 45:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
 					case 46:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
 					case 47:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.maxfuel = 200f;
 						this.fuel = this.maxfuel;
 						break;
 					case 48:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.maxfuel = 500f;
 						this.fuel = this.maxfuel;
 						break;
 					case 49:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.maxfuel = 500f;
 						this.fuel = this.maxfuel;
 						break;
@@ -3298,43 +3298,43 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 1000;
+						Main.Money -= 1000;
 						this.carrying = 0.8f;
 						break;
 					case 2:
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.carrying = 1.1f;
 						break;
 					case 3:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.carrying = 2.5f;
 						break;
 					case 4:
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.carrying = 2;
 						break;
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 15000;
+						Main.Money -= 15000;
 						this.carrying = 5;
 						break;
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.carrying = 7;
 						break;
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.carrying = 1;
 						break;
 					case 23:
@@ -3342,7 +3342,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.carrying = 10;
 						break;
 					case 28:
@@ -3350,7 +3350,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.carrying = 16.5f;
 						break;
 					case 33:
@@ -3359,14 +3359,14 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 30000;
+						Main.Money -= 30000;
 						this.carrying = 2;
 						break;
 					case 39:
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.carrying = 2;
 						break;
 				}
@@ -3378,43 +3378,43 @@ public class Sto : MonoBehaviour
 					case 8:
 					case 9:
 					case 10:
-						global::Main.Money -= 2000;
+						Main.Money -= 2000;
 						this.carrying = 1;
 						break;
 					case 2:
 					case 11:
 					case 12:
 					case 13:
-						global::Main.Money -= 5000;
+						Main.Money -= 5000;
 						this.carrying = 1.5f;
 						break;
 					case 3:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.carrying = 3;
 						break;
 					case 4:
 					case 14:
 					case 15:
 					case 16:
-						global::Main.Money -= 10000;
+						Main.Money -= 10000;
 						this.carrying = 2.5f;
 						break;
 					case 5:
 					case 17:
 					case 18:
-						global::Main.Money -= 20000;
+						Main.Money -= 20000;
 						this.carrying = 5.5f;
 						break;
 					case 6:
 					case 19:
 					case 20:
-						global::Main.Money -= 25000;
+						Main.Money -= 25000;
 						this.carrying = 8;
 						break;
 					case 7:
 					case 21:
 					case 22:
-						global::Main.Money -= 25000;
+						Main.Money -= 25000;
 						this.carrying = 2;
 						break;
 					case 23:
@@ -3422,7 +3422,7 @@ public class Sto : MonoBehaviour
 					case 25:
 					case 26:
 					case 27:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.carrying = 12;
 						break;
 					case 28:
@@ -3430,7 +3430,7 @@ public class Sto : MonoBehaviour
 					case 30:
 					case 31:
 					case 32:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.carrying = 19.5f;
 						break;
 					case 33:
@@ -3439,14 +3439,14 @@ public class Sto : MonoBehaviour
 					case 36:
 					case 37:
 					case 38:
-						global::Main.Money -= 40000;
+						Main.Money -= 40000;
 						this.carrying = 4;
 						break;
 					case 39:
 					case 40:
 					case 41:
 					case 42:
-						global::Main.Money -= 50000;
+						Main.Money -= 50000;
 						this.carrying = 5;
 						break;
 				}
@@ -3526,7 +3526,7 @@ public class Sto : MonoBehaviour
 	public void ShowMotors()
 	{
 		this.PanelBuyMotor.SetActive(true);
-		switch (global::Main.CarNumber)
+		switch (Main.CarNumber)
 		{
 			case 1:
 			case 8:
@@ -4286,7 +4286,7 @@ public class Sto : MonoBehaviour
 		switch (this.i)
 		{
 			case 1:
-				global::Main.Money -= 5000;
+				Main.Money -= 5000;
 				this.maxdamage = 9;
 				this.damage = this.maxdamage;
 				// The fuel-type string is saved as written through SetSTO, so other code that
@@ -4301,7 +4301,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 2:
-				global::Main.Money -= 7000;
+				Main.Money -= 7000;
 				this.maxdamage = 10;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI92";
@@ -4312,7 +4312,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 3:
-				global::Main.Money -= 10000;
+				Main.Money -= 10000;
 				this.maxdamage = 11;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI92";
@@ -4323,7 +4323,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 4:
-				global::Main.Money -= 7000;
+				Main.Money -= 7000;
 				this.maxdamage = 11;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4334,7 +4334,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 5:
-				global::Main.Money -= 7000;
+				Main.Money -= 7000;
 				this.maxdamage = 14;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4345,7 +4345,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 6:
-				global::Main.Money -= 12000;
+				Main.Money -= 12000;
 				this.maxdamage = 12;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI92";
@@ -4357,7 +4357,7 @@ public class Sto : MonoBehaviour
 				break;
 			case 7:
 
-				global::Main.Money -= 17000;
+				Main.Money -= 17000;
 				this.maxdamage = 9;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4368,7 +4368,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 8:
-				global::Main.Money -= 25000;
+				Main.Money -= 25000;
 				this.maxdamage = 15;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI98";
@@ -4379,7 +4379,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 9:
-				global::Main.Money -= 20000;
+				Main.Money -= 20000;
 				this.maxdamage = 24;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4390,7 +4390,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 10:
-				global::Main.Money -= 35000;
+				Main.Money -= 35000;
 				this.maxdamage = 20;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4401,7 +4401,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 11:
-				global::Main.Money -= 40000;
+				Main.Money -= 40000;
 				this.maxdamage = 22;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4412,7 +4412,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 12:
-				global::Main.Money -= 50000;
+				Main.Money -= 50000;
 				this.maxdamage = 33;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4423,7 +4423,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 13:
-				global::Main.Money -= 70000;
+				Main.Money -= 70000;
 				this.maxdamage = 27;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4434,7 +4434,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 14:
-				global::Main.Money -= 85000;
+				Main.Money -= 85000;
 				this.maxdamage = 29;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4445,7 +4445,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 15:
-				global::Main.Money -= 70000;
+				Main.Money -= 70000;
 				this.maxdamage = 30;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4456,7 +4456,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 16:
-				global::Main.Money -= 100000;
+				Main.Money -= 100000;
 				this.maxdamage = 32;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4469,7 +4469,7 @@ public class Sto : MonoBehaviour
 			// In this case only acceleration is set; maxacceleration keeps whatever value it had
 			// before.
 			case 17:
-				global::Main.Money -= 70000;
+				Main.Money -= 70000;
 				this.maxdamage = 33;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4479,7 +4479,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 18:
-				global::Main.Money -= 7000;
+				Main.Money -= 7000;
 				this.maxdamage = 11;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4490,7 +4490,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 19:
-				global::Main.Money -= 7000;
+				Main.Money -= 7000;
 				this.maxdamage = 11;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4501,7 +4501,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 20:
-				global::Main.Money -= 12000;
+				Main.Money -= 12000;
 				this.maxdamage = 12;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI92";
@@ -4513,7 +4513,7 @@ public class Sto : MonoBehaviour
 				break;
 			case 21:
 
-				global::Main.Money -= 17000;
+				Main.Money -= 17000;
 				this.maxdamage = 9;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4524,7 +4524,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 22:
-				global::Main.Money -= 25000;
+				Main.Money -= 25000;
 				this.maxdamage = 15;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI98";
@@ -4535,7 +4535,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 23:
-				global::Main.Money -= 20000;
+				Main.Money -= 20000;
 				this.maxdamage = 26;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4546,7 +4546,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 24:
-				global::Main.Money -= 20000;
+				Main.Money -= 20000;
 				this.maxdamage = 21;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4557,7 +4557,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 25:
-				global::Main.Money -= 20000;
+				Main.Money -= 20000;
 				this.maxdamage = 23;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI92";
@@ -4568,7 +4568,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 26:
-				global::Main.Money -= 35000;
+				Main.Money -= 35000;
 				this.maxdamage = 20;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4579,7 +4579,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 27:
-				global::Main.Money -= 40000;
+				Main.Money -= 40000;
 				this.maxdamage = 18;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4590,7 +4590,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 28:
-				global::Main.Money -= 40000;
+				Main.Money -= 40000;
 				this.maxdamage = 21;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4601,7 +4601,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 29:
-				global::Main.Money -= 40000;
+				Main.Money -= 40000;
 				this.maxdamage = 20;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4612,7 +4612,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 30:
-				global::Main.Money -= 50000;
+				Main.Money -= 50000;
 				this.maxdamage = 35;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4623,7 +4623,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 31:
-				global::Main.Money -= 70000;
+				Main.Money -= 70000;
 				this.maxdamage = 27;
 				this.damage = this.maxdamage;
 				this.toplivo = "AI80";
@@ -4634,7 +4634,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 32:
-				global::Main.Money -= 85000;
+				Main.Money -= 85000;
 				this.maxdamage = 29;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4645,7 +4645,7 @@ public class Sto : MonoBehaviour
 				this.motorResCurr = this.motorResMax;
 				break;
 			case 33:
-				global::Main.Money -= 70000;
+				Main.Money -= 70000;
 				this.maxdamage = 33;
 				this.damage = this.maxdamage;
 				this.toplivo = "Dizel";
@@ -4677,7 +4677,7 @@ public class Sto : MonoBehaviour
 		this.damage = this.maxdamage;
 		// The int cast drops the fraction, so 2625.9 becomes 2625. This formula must stay the same
 		// as the price text built at the end of Updater.
-		global::Main.Money -= (int)(((1f - num) * (this.costmotor)) * 0.7f);
+		Main.Money -= (int)(((1f - num) * (this.costmotor)) * 0.7f);
 		this.SetSTO();
 		this.Updater();
 	}
@@ -4689,7 +4689,7 @@ public class Sto : MonoBehaviour
 	{
 		this.kolodkiResCurr = this.kolodkiResMax;
 		this.brakeForce = this.maxbrakeForce;
-		global::Main.Money -= this.costkolodki;
+		Main.Money -= this.costkolodki;
 		this.SetSTO();
 		this.Updater();
 	}
@@ -4706,215 +4706,215 @@ public class Sto : MonoBehaviour
 			case 8:
 			case 9:
 			case 10:
-				global::Main.MotorResMax1 = this.motorResMax;
-				global::Main.MotorResCurr1 = this.motorResCurr;
-				global::Main.KolodkiResMax1 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr1 = this.kolodkiResCurr;
-				global::Main.BrakeForceIzh2715 = this.brakeForce;
-				global::Main.AccelerationIzh2715 = this.acceleration;
-				global::Main.DamageIzh2715 = this.damage;
-				global::Main.FuelIzh2715 = this.fuel;
-				global::Main.CarryingIzh2715 = this.carrying;
-				global::Main.MaxSpeedIzh2715 = this.maxspeed;
-				global::Dvigateli.MaxfuelIzh = this.maxfuel;
-				global::Main.MaxbrakeForce1 = this.maxbrakeForce;
-				global::Main.Maxacceleration1 = this.maxacceleration;
-				global::Main.Maxdamage1 = this.maxdamage;
+				Main.MotorResMax1 = this.motorResMax;
+				Main.MotorResCurr1 = this.motorResCurr;
+				Main.KolodkiResMax1 = this.kolodkiResMax;
+				Main.KolodkiResCurr1 = this.kolodkiResCurr;
+				Main.BrakeForceIzh2715 = this.brakeForce;
+				Main.AccelerationIzh2715 = this.acceleration;
+				Main.DamageIzh2715 = this.damage;
+				Main.FuelIzh2715 = this.fuel;
+				Main.CarryingIzh2715 = this.carrying;
+				Main.MaxSpeedIzh2715 = this.maxspeed;
+				Dvigateli.MaxfuelIzh = this.maxfuel;
+				Main.MaxbrakeForce1 = this.maxbrakeForce;
+				Main.Maxacceleration1 = this.maxacceleration;
+				Main.Maxdamage1 = this.maxdamage;
 				// The part choices (engine, fuel type, springs, tank, pads) are kept in Dvigateli,
 				// while the wear and stat values are kept in Main.
-				global::Dvigateli.DvigIzh = this.dvig;
-				global::Dvigateli.ToplivoIzh = this.toplivo;
-				global::Dvigateli.ResIzh = this.res;
-				global::Dvigateli.BakIzh = this.bak;
-				global::Dvigateli.KolIzh = this.kol;
+				Dvigateli.DvigIzh = this.dvig;
+				Dvigateli.ToplivoIzh = this.toplivo;
+				Dvigateli.ResIzh = this.res;
+				Dvigateli.BakIzh = this.bak;
+				Dvigateli.KolIzh = this.kol;
 				break;
 			case 2:
 			case 11:
 			case 12:
 			case 13:
-				global::Main.MotorResMax2 = this.motorResMax;
-				global::Main.MotorResCurr2 = this.motorResCurr;
-				global::Main.KolodkiResMax2 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr2 = this.kolodkiResCurr;
-				global::Main.BrakeForceUaz = this.brakeForce;
-				global::Main.AccelerationUaz = this.acceleration;
-				global::Main.DamageUaz = this.damage;
-				global::Main.FuelUaz = this.fuel;
-				global::Main.CarryingUaz = this.carrying;
-				global::Main.MaxSpeedUaz = this.maxspeed;
-				global::Dvigateli.MaxfuelUaz = this.maxfuel;
-				global::Main.MaxbrakeForce2 = this.maxbrakeForce;
-				global::Main.Maxacceleration2 = this.maxacceleration;
-				global::Main.Maxdamage2 = this.maxdamage;
-				global::Dvigateli.DvigUaz = this.dvig;
-				global::Dvigateli.ToplivoUaz = this.toplivo;
-				global::Dvigateli.ResUaz = this.res;
-				global::Dvigateli.BakUaz = this.bak;
-				global::Dvigateli.KolUaz = this.kol;
+				Main.MotorResMax2 = this.motorResMax;
+				Main.MotorResCurr2 = this.motorResCurr;
+				Main.KolodkiResMax2 = this.kolodkiResMax;
+				Main.KolodkiResCurr2 = this.kolodkiResCurr;
+				Main.BrakeForceUaz = this.brakeForce;
+				Main.AccelerationUaz = this.acceleration;
+				Main.DamageUaz = this.damage;
+				Main.FuelUaz = this.fuel;
+				Main.CarryingUaz = this.carrying;
+				Main.MaxSpeedUaz = this.maxspeed;
+				Dvigateli.MaxfuelUaz = this.maxfuel;
+				Main.MaxbrakeForce2 = this.maxbrakeForce;
+				Main.Maxacceleration2 = this.maxacceleration;
+				Main.Maxdamage2 = this.maxdamage;
+				Dvigateli.DvigUaz = this.dvig;
+				Dvigateli.ToplivoUaz = this.toplivo;
+				Dvigateli.ResUaz = this.res;
+				Dvigateli.BakUaz = this.bak;
+				Dvigateli.KolUaz = this.kol;
 				break;
 			case 3:
-				global::Main.MotorResMax3 = this.motorResMax;
-				global::Main.MotorResCurr3 = this.motorResCurr;
-				global::Main.KolodkiResMax3 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr3 = this.kolodkiResCurr;
-				global::Main.BrakeForceUazkomandos = this.brakeForce;
-				global::Main.AccelerationUazkomandos = this.acceleration;
-				global::Main.DamageUazkomandos = this.damage;
-				global::Main.FuelUazkomandos = this.fuel;
-				global::Main.CarryingUazkomandos = this.carrying;
-				global::Main.MaxSpeedUazkomandos = this.maxspeed;
-				global::Dvigateli.MaxfuelUazcomandos = this.maxfuel;
-				global::Main.MaxbrakeForce3 = this.maxbrakeForce;
-				global::Main.Maxacceleration3 = this.maxacceleration;
-				global::Main.Maxdamage3 = this.maxdamage;
-				global::Dvigateli.DvigUazcomandos = this.dvig;
-				global::Dvigateli.ToplivoUazcomandos = this.toplivo;
-				global::Dvigateli.ResUazcomandos = this.res;
-				global::Dvigateli.BakUazcomandos = this.bak;
-				global::Dvigateli.KolUazcomandos = this.kol;
+				Main.MotorResMax3 = this.motorResMax;
+				Main.MotorResCurr3 = this.motorResCurr;
+				Main.KolodkiResMax3 = this.kolodkiResMax;
+				Main.KolodkiResCurr3 = this.kolodkiResCurr;
+				Main.BrakeForceUazkomandos = this.brakeForce;
+				Main.AccelerationUazkomandos = this.acceleration;
+				Main.DamageUazkomandos = this.damage;
+				Main.FuelUazkomandos = this.fuel;
+				Main.CarryingUazkomandos = this.carrying;
+				Main.MaxSpeedUazkomandos = this.maxspeed;
+				Dvigateli.MaxfuelUazcomandos = this.maxfuel;
+				Main.MaxbrakeForce3 = this.maxbrakeForce;
+				Main.Maxacceleration3 = this.maxacceleration;
+				Main.Maxdamage3 = this.maxdamage;
+				Dvigateli.DvigUazcomandos = this.dvig;
+				Dvigateli.ToplivoUazcomandos = this.toplivo;
+				Dvigateli.ResUazcomandos = this.res;
+				Dvigateli.BakUazcomandos = this.bak;
+				Dvigateli.KolUazcomandos = this.kol;
 				break;
 			case 4:
 			case 14:
 			case 15:
 			case 16:
-				global::Main.MotorResMax4 = this.motorResMax;
-				global::Main.MotorResCurr4 = this.motorResCurr;
-				global::Main.KolodkiResMax4 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr4 = this.kolodkiResCurr;
-				global::Main.BrakeForceGazel3302 = this.brakeForce;
-				global::Main.AccelerationGazel3302 = this.acceleration;
-				global::Main.DamageGazel3302 = this.damage;
-				global::Main.FuelGazel3302 = this.fuel;
-				global::Main.CarryingGazel3302 = this.carrying;
-				global::Main.MaxSpeedGazel3302 = this.maxspeed;
-				global::Dvigateli.MaxfuelGazel = this.maxfuel;
-				global::Main.MaxbrakeForce4 = this.maxbrakeForce;
-				global::Main.Maxacceleration4 = this.maxacceleration;
-				global::Main.Maxdamage4 = this.maxdamage;
-				global::Dvigateli.DvigGazel = this.dvig;
-				global::Dvigateli.ToplivoGazel = this.toplivo;
-				global::Dvigateli.ResGazel = this.res;
-				global::Dvigateli.BakGazel = this.bak;
-				global::Dvigateli.KolGazel = this.kol;
+				Main.MotorResMax4 = this.motorResMax;
+				Main.MotorResCurr4 = this.motorResCurr;
+				Main.KolodkiResMax4 = this.kolodkiResMax;
+				Main.KolodkiResCurr4 = this.kolodkiResCurr;
+				Main.BrakeForceGazel3302 = this.brakeForce;
+				Main.AccelerationGazel3302 = this.acceleration;
+				Main.DamageGazel3302 = this.damage;
+				Main.FuelGazel3302 = this.fuel;
+				Main.CarryingGazel3302 = this.carrying;
+				Main.MaxSpeedGazel3302 = this.maxspeed;
+				Dvigateli.MaxfuelGazel = this.maxfuel;
+				Main.MaxbrakeForce4 = this.maxbrakeForce;
+				Main.Maxacceleration4 = this.maxacceleration;
+				Main.Maxdamage4 = this.maxdamage;
+				Dvigateli.DvigGazel = this.dvig;
+				Dvigateli.ToplivoGazel = this.toplivo;
+				Dvigateli.ResGazel = this.res;
+				Dvigateli.BakGazel = this.bak;
+				Dvigateli.KolGazel = this.kol;
 				break;
 			case 5:
 			case 17:
 			case 18:
-				global::Main.MotorResMax5 = this.motorResMax;
-				global::Main.MotorResCurr5 = this.motorResCurr;
-				global::Main.KolodkiResMax5 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr5 = this.kolodkiResCurr;
-				global::Main.BrakeForceGaz53 = this.brakeForce;
-				global::Main.AccelerationGaz53 = this.acceleration;
-				global::Main.DamageGaz53 = this.damage;
-				global::Main.FuelGaz53 = this.fuel;
-				global::Main.CarryingGaz53 = this.carrying;
-				global::Main.MaxSpeedGaz53 = this.maxspeed;
-				global::Dvigateli.MaxfuelGaz53 = this.maxfuel;
-				global::Main.MaxbrakeForce5 = this.maxbrakeForce;
-				global::Main.Maxacceleration5 = this.maxacceleration;
-				global::Main.Maxdamage5 = this.maxdamage;
-				global::Dvigateli.DvigGaz53 = this.dvig;
-				global::Dvigateli.ToplivoGaz53 = this.toplivo;
-				global::Dvigateli.ResGaz53 = this.res;
-				global::Dvigateli.BakGaz53 = this.bak;
-				global::Dvigateli.KolGaz53 = this.kol;
+				Main.MotorResMax5 = this.motorResMax;
+				Main.MotorResCurr5 = this.motorResCurr;
+				Main.KolodkiResMax5 = this.kolodkiResMax;
+				Main.KolodkiResCurr5 = this.kolodkiResCurr;
+				Main.BrakeForceGaz53 = this.brakeForce;
+				Main.AccelerationGaz53 = this.acceleration;
+				Main.DamageGaz53 = this.damage;
+				Main.FuelGaz53 = this.fuel;
+				Main.CarryingGaz53 = this.carrying;
+				Main.MaxSpeedGaz53 = this.maxspeed;
+				Dvigateli.MaxfuelGaz53 = this.maxfuel;
+				Main.MaxbrakeForce5 = this.maxbrakeForce;
+				Main.Maxacceleration5 = this.maxacceleration;
+				Main.Maxdamage5 = this.maxdamage;
+				Dvigateli.DvigGaz53 = this.dvig;
+				Dvigateli.ToplivoGaz53 = this.toplivo;
+				Dvigateli.ResGaz53 = this.res;
+				Dvigateli.BakGaz53 = this.bak;
+				Dvigateli.KolGaz53 = this.kol;
 				break;
 			case 6:
 			case 19:
 			case 20:
-				global::Main.MotorResMax6 = this.motorResMax;
-				global::Main.MotorResCurr6 = this.motorResCurr;
-				global::Main.KolodkiResMax6 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr6 = this.kolodkiResCurr;
-				global::Main.BrakeForceZil130 = this.brakeForce;
-				global::Main.AccelerationZil130 = this.acceleration;
-				global::Main.DamageZil130 = this.damage;
-				global::Main.FuelZil130 = this.fuel;
-				global::Main.CarryingZil130 = this.carrying;
-				global::Main.MaxSpeedZil130 = this.maxspeed;
-				global::Dvigateli.MaxfuelZil = this.maxfuel;
-				global::Main.MaxbrakeForce6 = this.maxbrakeForce;
-				global::Main.Maxacceleration6 = this.maxacceleration;
-				global::Main.Maxdamage6 = this.maxdamage;
-				global::Dvigateli.DvigZil = this.dvig;
-				global::Dvigateli.ToplivoZil = this.toplivo;
-				global::Dvigateli.ResZil = this.res;
-				global::Dvigateli.BakZil = this.bak;
-				global::Dvigateli.KolZil = this.kol;
+				Main.MotorResMax6 = this.motorResMax;
+				Main.MotorResCurr6 = this.motorResCurr;
+				Main.KolodkiResMax6 = this.kolodkiResMax;
+				Main.KolodkiResCurr6 = this.kolodkiResCurr;
+				Main.BrakeForceZil130 = this.brakeForce;
+				Main.AccelerationZil130 = this.acceleration;
+				Main.DamageZil130 = this.damage;
+				Main.FuelZil130 = this.fuel;
+				Main.CarryingZil130 = this.carrying;
+				Main.MaxSpeedZil130 = this.maxspeed;
+				Dvigateli.MaxfuelZil = this.maxfuel;
+				Main.MaxbrakeForce6 = this.maxbrakeForce;
+				Main.Maxacceleration6 = this.maxacceleration;
+				Main.Maxdamage6 = this.maxdamage;
+				Dvigateli.DvigZil = this.dvig;
+				Dvigateli.ToplivoZil = this.toplivo;
+				Dvigateli.ResZil = this.res;
+				Dvigateli.BakZil = this.bak;
+				Dvigateli.KolZil = this.kol;
 				break;
 			case 7:
 			case 21:
 			case 22:
-				global::Main.MotorResMax7 = this.motorResMax;
-				global::Main.MotorResCurr7 = this.motorResCurr;
-				global::Main.KolodkiResMax7 = this.kolodkiResMax;
-				global::Main.KolodkiResCurr7 = this.kolodkiResCurr;
-				global::Main.BrakeForceZil130b1 = this.brakeForce;
-				global::Main.AccelerationZil130b1 = this.acceleration;
-				global::Main.DamageZil130b1 = this.damage;
-				global::Main.FuelZil130b1 = this.fuel;
-				global::Main.CarryingZil130b1 = this.carrying;
-				global::Main.MaxSpeedZil130b1 = this.maxspeed;
-				global::Dvigateli.MaxfuelZilb1 = this.maxfuel;
-				global::Main.MaxbrakeForce7 = this.maxbrakeForce;
-				global::Main.Maxacceleration7 = this.maxacceleration;
-				global::Main.Maxdamage7 = this.maxdamage;
-				global::Dvigateli.DvigZilb1 = this.dvig;
-				global::Dvigateli.ToplivoZilb1 = this.toplivo;
-				global::Dvigateli.ResZilb1 = this.res;
-				global::Dvigateli.BakZilb1 = this.bak;
-				global::Dvigateli.KolZilb1 = this.kol;
+				Main.MotorResMax7 = this.motorResMax;
+				Main.MotorResCurr7 = this.motorResCurr;
+				Main.KolodkiResMax7 = this.kolodkiResMax;
+				Main.KolodkiResCurr7 = this.kolodkiResCurr;
+				Main.BrakeForceZil130b1 = this.brakeForce;
+				Main.AccelerationZil130b1 = this.acceleration;
+				Main.DamageZil130b1 = this.damage;
+				Main.FuelZil130b1 = this.fuel;
+				Main.CarryingZil130b1 = this.carrying;
+				Main.MaxSpeedZil130b1 = this.maxspeed;
+				Dvigateli.MaxfuelZilb1 = this.maxfuel;
+				Main.MaxbrakeForce7 = this.maxbrakeForce;
+				Main.Maxacceleration7 = this.maxacceleration;
+				Main.Maxdamage7 = this.maxdamage;
+				Dvigateli.DvigZilb1 = this.dvig;
+				Dvigateli.ToplivoZilb1 = this.toplivo;
+				Dvigateli.ResZilb1 = this.res;
+				Dvigateli.BakZilb1 = this.bak;
+				Dvigateli.KolZilb1 = this.kol;
 				break;
 			case 23:
 			case 24:
 			case 25:
 			case 26:
 			case 27:
-				global::Main.MotorResMaxVIS500 = this.motorResMax;
-				global::Main.MotorResCurrVIS500 = this.motorResCurr;
-				global::Main.KolodkiResMaxVIS500 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrVIS500 = this.kolodkiResCurr;
-				global::Main.BrakeForceVIS500 = this.brakeForce;
-				global::Main.AccelerationVIS500 = this.acceleration;
-				global::Main.DamageVIS500 = this.damage;
-				global::Main.FuelVIS500 = this.fuel;
-				global::Main.CarryingVIS500 = this.carrying;
-				global::Main.MaxSpeedVIS500 = this.maxspeed;
-				global::Dvigateli.MaxfuelVIS500 = this.maxfuel;
-				global::Main.MaxbrakeForceVIS500 = this.maxbrakeForce;
-				global::Main.MaxaccelerationVIS500 = this.maxacceleration;
-				global::Main.MaxdamageVIS500 = this.maxdamage;
-				global::Dvigateli.DvigVIS500 = this.dvig;
-				global::Dvigateli.ToplivoVIS500 = this.toplivo;
-				global::Dvigateli.ResVIS500 = this.res;
-				global::Dvigateli.BakVIS500 = this.bak;
-				global::Dvigateli.KolVIS500 = this.kol;
+				Main.MotorResMaxVIS500 = this.motorResMax;
+				Main.MotorResCurrVIS500 = this.motorResCurr;
+				Main.KolodkiResMaxVIS500 = this.kolodkiResMax;
+				Main.KolodkiResCurrVIS500 = this.kolodkiResCurr;
+				Main.BrakeForceVIS500 = this.brakeForce;
+				Main.AccelerationVIS500 = this.acceleration;
+				Main.DamageVIS500 = this.damage;
+				Main.FuelVIS500 = this.fuel;
+				Main.CarryingVIS500 = this.carrying;
+				Main.MaxSpeedVIS500 = this.maxspeed;
+				Dvigateli.MaxfuelVIS500 = this.maxfuel;
+				Main.MaxbrakeForceVIS500 = this.maxbrakeForce;
+				Main.MaxaccelerationVIS500 = this.maxacceleration;
+				Main.MaxdamageVIS500 = this.maxdamage;
+				Dvigateli.DvigVIS500 = this.dvig;
+				Dvigateli.ToplivoVIS500 = this.toplivo;
+				Dvigateli.ResVIS500 = this.res;
+				Dvigateli.BakVIS500 = this.bak;
+				Dvigateli.KolVIS500 = this.kol;
 				break;
 			case 28:
 			case 29:
 			case 30:
 			case 31:
 			case 32:
-				global::Main.MotorResMaxVIS516 = this.motorResMax;
-				global::Main.MotorResCurrVIS516 = this.motorResCurr;
-				global::Main.KolodkiResMaxVIS516 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrVIS516 = this.kolodkiResCurr;
-				global::Main.BrakeForceVIS516 = this.brakeForce;
-				global::Main.AccelerationVIS516 = this.acceleration;
-				global::Main.DamageVIS516 = this.damage;
-				global::Main.FuelVIS516 = this.fuel;
-				global::Main.CarryingVIS516 = this.carrying;
-				global::Main.MaxSpeedVIS516 = this.maxspeed;
-				global::Dvigateli.MaxfuelVIS516 = this.maxfuel;
-				global::Main.MaxbrakeForceVIS516 = this.maxbrakeForce;
-				global::Main.MaxaccelerationVIS516 = this.maxacceleration;
-				global::Main.MaxdamageVIS516 = this.maxdamage;
-				global::Dvigateli.DvigVIS516 = this.dvig;
-				global::Dvigateli.ToplivoVIS516 = this.toplivo;
-				global::Dvigateli.ResVIS516 = this.res;
-				global::Dvigateli.BakVIS516 = this.bak;
-				global::Dvigateli.KolVIS516 = this.kol;
+				Main.MotorResMaxVIS516 = this.motorResMax;
+				Main.MotorResCurrVIS516 = this.motorResCurr;
+				Main.KolodkiResMaxVIS516 = this.kolodkiResMax;
+				Main.KolodkiResCurrVIS516 = this.kolodkiResCurr;
+				Main.BrakeForceVIS516 = this.brakeForce;
+				Main.AccelerationVIS516 = this.acceleration;
+				Main.DamageVIS516 = this.damage;
+				Main.FuelVIS516 = this.fuel;
+				Main.CarryingVIS516 = this.carrying;
+				Main.MaxSpeedVIS516 = this.maxspeed;
+				Dvigateli.MaxfuelVIS516 = this.maxfuel;
+				Main.MaxbrakeForceVIS516 = this.maxbrakeForce;
+				Main.MaxaccelerationVIS516 = this.maxacceleration;
+				Main.MaxdamageVIS516 = this.maxdamage;
+				Dvigateli.DvigVIS516 = this.dvig;
+				Dvigateli.ToplivoVIS516 = this.toplivo;
+				Dvigateli.ResVIS516 = this.res;
+				Dvigateli.BakVIS516 = this.bak;
+				Dvigateli.KolVIS516 = this.kol;
 				break;
 			case 33:
 			case 34:
@@ -4922,191 +4922,191 @@ public class Sto : MonoBehaviour
 			case 36:
 			case 37:
 			case 38:
-				global::Main.MotorResMaxVIS504 = this.motorResMax;
-				global::Main.MotorResCurrVIS504 = this.motorResCurr;
-				global::Main.KolodkiResMaxVIS504 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrVIS504 = this.kolodkiResCurr;
-				global::Main.BrakeForceVIS504 = this.brakeForce;
-				global::Main.AccelerationVIS504 = this.acceleration;
-				global::Main.DamageVIS504 = this.damage;
-				global::Main.FuelVIS504 = this.fuel;
-				global::Main.CarryingVIS504 = this.carrying;
-				global::Main.MaxSpeedVIS504 = this.maxspeed;
-				global::Dvigateli.MaxfuelVIS504 = this.maxfuel;
-				global::Main.MaxbrakeForceVIS504 = this.maxbrakeForce;
-				global::Main.MaxaccelerationVIS504 = this.maxacceleration;
-				global::Main.MaxdamageVIS504 = this.maxdamage;
-				global::Dvigateli.DvigVIS504 = this.dvig;
-				global::Dvigateli.ToplivoVIS504 = this.toplivo;
-				global::Dvigateli.ResVIS504 = this.res;
-				global::Dvigateli.BakVIS504 = this.bak;
-				global::Dvigateli.KolVIS504 = this.kol;
+				Main.MotorResMaxVIS504 = this.motorResMax;
+				Main.MotorResCurrVIS504 = this.motorResCurr;
+				Main.KolodkiResMaxVIS504 = this.kolodkiResMax;
+				Main.KolodkiResCurrVIS504 = this.kolodkiResCurr;
+				Main.BrakeForceVIS504 = this.brakeForce;
+				Main.AccelerationVIS504 = this.acceleration;
+				Main.DamageVIS504 = this.damage;
+				Main.FuelVIS504 = this.fuel;
+				Main.CarryingVIS504 = this.carrying;
+				Main.MaxSpeedVIS504 = this.maxspeed;
+				Dvigateli.MaxfuelVIS504 = this.maxfuel;
+				Main.MaxbrakeForceVIS504 = this.maxbrakeForce;
+				Main.MaxaccelerationVIS504 = this.maxacceleration;
+				Main.MaxdamageVIS504 = this.maxdamage;
+				Dvigateli.DvigVIS504 = this.dvig;
+				Dvigateli.ToplivoVIS504 = this.toplivo;
+				Dvigateli.ResVIS504 = this.res;
+				Dvigateli.BakVIS504 = this.bak;
+				Dvigateli.KolVIS504 = this.kol;
 				break;
 			case 39:
 			case 40:
 			case 41:
 			case 42:
-				global::Main.MotorResMaxVIS515 = this.motorResMax;
-				global::Main.MotorResCurrVIS515 = this.motorResCurr;
-				global::Main.KolodkiResMaxVIS515 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrVIS515 = this.kolodkiResCurr;
-				global::Main.BrakeForceVIS515 = this.brakeForce;
-				global::Main.AccelerationVIS515 = this.acceleration;
-				global::Main.DamageVIS515 = this.damage;
-				global::Main.FuelVIS515 = this.fuel;
-				global::Main.CarryingVIS515 = this.carrying;
-				global::Main.MaxSpeedVIS515 = this.maxspeed;
-				global::Dvigateli.MaxfuelVIS515 = this.maxfuel;
-				global::Main.MaxbrakeForceVIS515 = this.maxbrakeForce;
-				global::Main.MaxaccelerationVIS515 = this.maxacceleration;
-				global::Main.MaxdamageVIS515 = this.maxdamage;
-				global::Dvigateli.DvigVIS515 = this.dvig;
-				global::Dvigateli.ToplivoVIS515 = this.toplivo;
-				global::Dvigateli.ResVIS515 = this.res;
-				global::Dvigateli.BakVIS515 = this.bak;
-				global::Dvigateli.KolVIS515 = this.kol;
+				Main.MotorResMaxVIS515 = this.motorResMax;
+				Main.MotorResCurrVIS515 = this.motorResCurr;
+				Main.KolodkiResMaxVIS515 = this.kolodkiResMax;
+				Main.KolodkiResCurrVIS515 = this.kolodkiResCurr;
+				Main.BrakeForceVIS515 = this.brakeForce;
+				Main.AccelerationVIS515 = this.acceleration;
+				Main.DamageVIS515 = this.damage;
+				Main.FuelVIS515 = this.fuel;
+				Main.CarryingVIS515 = this.carrying;
+				Main.MaxSpeedVIS515 = this.maxspeed;
+				Dvigateli.MaxfuelVIS515 = this.maxfuel;
+				Main.MaxbrakeForceVIS515 = this.maxbrakeForce;
+				Main.MaxaccelerationVIS515 = this.maxacceleration;
+				Main.MaxdamageVIS515 = this.maxdamage;
+				Dvigateli.DvigVIS515 = this.dvig;
+				Dvigateli.ToplivoVIS515 = this.toplivo;
+				Dvigateli.ResVIS515 = this.res;
+				Dvigateli.BakVIS515 = this.bak;
+				Dvigateli.KolVIS515 = this.kol;
 				break;
 			// From id 43 onward no spring tier is written, matching Updater, which also does not
 			// read one for these ids.
 			case 43:
-				global::Main.MotorResMaxclimber452 = this.motorResMax;
-				global::Main.MotorResCurrclimber452 = this.motorResCurr;
-				global::Main.KolodkiResMaxclimber452 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrclimber452 = this.kolodkiResCurr;
-				global::Main.BrakeForceclimber452 = this.brakeForce;
-				global::Main.Accelerationclimber452 = this.acceleration;
-				global::Main.Damageclimber452 = this.damage;
-				global::Main.Fuelclimber452 = this.fuel;
-				global::Main.Carryingclimber452 = this.carrying;
-				global::Main.MaxSpeedclimber452 = this.maxspeed;
-				global::Dvigateli.Maxfuelclimber452 = this.maxfuel;
-				global::Main.MaxbrakeForceclimber452 = this.maxbrakeForce;
-				global::Main.Maxaccelerationclimber452 = this.maxacceleration;
-				global::Main.Maxdamageclimber452 = this.maxdamage;
-				global::Dvigateli.Dvigclimber452 = this.dvig;
-				global::Dvigateli.Toplivoclimber452 = this.toplivo;
-				global::Dvigateli.Bakclimber452 = this.bak;
-				global::Dvigateli.Kolclimber452 = this.kol;
+				Main.MotorResMaxclimber452 = this.motorResMax;
+				Main.MotorResCurrclimber452 = this.motorResCurr;
+				Main.KolodkiResMaxclimber452 = this.kolodkiResMax;
+				Main.KolodkiResCurrclimber452 = this.kolodkiResCurr;
+				Main.BrakeForceclimber452 = this.brakeForce;
+				Main.Accelerationclimber452 = this.acceleration;
+				Main.Damageclimber452 = this.damage;
+				Main.Fuelclimber452 = this.fuel;
+				Main.Carryingclimber452 = this.carrying;
+				Main.MaxSpeedclimber452 = this.maxspeed;
+				Dvigateli.Maxfuelclimber452 = this.maxfuel;
+				Main.MaxbrakeForceclimber452 = this.maxbrakeForce;
+				Main.Maxaccelerationclimber452 = this.maxacceleration;
+				Main.Maxdamageclimber452 = this.maxdamage;
+				Dvigateli.Dvigclimber452 = this.dvig;
+				Dvigateli.Toplivoclimber452 = this.toplivo;
+				Dvigateli.Bakclimber452 = this.bak;
+				Dvigateli.Kolclimber452 = this.kol;
 				break;
 			case 44:
-				global::Main.MotorResMaxHarker322 = this.motorResMax;
-				global::Main.MotorResCurrHarker322 = this.motorResCurr;
-				global::Main.KolodkiResMaxHarker322 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrHarker322 = this.kolodkiResCurr;
-				global::Main.BrakeForceHarker322 = this.brakeForce;
-				global::Main.AccelerationHarker322 = this.acceleration;
-				global::Main.DamageHarker322 = this.damage;
-				global::Main.FuelHarker322 = this.fuel;
-				global::Main.CarryingHarker322 = this.carrying;
-				global::Main.MaxSpeedHarker322 = this.maxspeed;
-				global::Dvigateli.MaxfuelHarker322 = this.maxfuel;
-				global::Main.MaxbrakeForceHarker322 = this.maxbrakeForce;
-				global::Main.MaxaccelerationHarker322 = this.maxacceleration;
-				global::Main.MaxdamageHarker322 = this.maxdamage;
-				global::Dvigateli.DvigHarker322 = this.dvig;
-				global::Dvigateli.ToplivoHarker322 = this.toplivo;
-				global::Dvigateli.BakHarker322 = this.bak;
-				global::Dvigateli.KolHarker322 = this.kol;
+				Main.MotorResMaxHarker322 = this.motorResMax;
+				Main.MotorResCurrHarker322 = this.motorResCurr;
+				Main.KolodkiResMaxHarker322 = this.kolodkiResMax;
+				Main.KolodkiResCurrHarker322 = this.kolodkiResCurr;
+				Main.BrakeForceHarker322 = this.brakeForce;
+				Main.AccelerationHarker322 = this.acceleration;
+				Main.DamageHarker322 = this.damage;
+				Main.FuelHarker322 = this.fuel;
+				Main.CarryingHarker322 = this.carrying;
+				Main.MaxSpeedHarker322 = this.maxspeed;
+				Dvigateli.MaxfuelHarker322 = this.maxfuel;
+				Main.MaxbrakeForceHarker322 = this.maxbrakeForce;
+				Main.MaxaccelerationHarker322 = this.maxacceleration;
+				Main.MaxdamageHarker322 = this.maxdamage;
+				Dvigateli.DvigHarker322 = this.dvig;
+				Dvigateli.ToplivoHarker322 = this.toplivo;
+				Dvigateli.BakHarker322 = this.bak;
+				Dvigateli.KolHarker322 = this.kol;
 				break;
 			case 45:
-				global::Main.MotorResMaxzac3201 = this.motorResMax;
-				global::Main.MotorResCurrzac3201 = this.motorResCurr;
-				global::Main.KolodkiResMaxzac3201 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrzac3201 = this.kolodkiResCurr;
-				global::Main.BrakeForcezac3201 = this.brakeForce;
-				global::Main.Accelerationzac3201 = this.acceleration;
-				global::Main.Damagezac3201 = this.damage;
-				global::Main.Fuelzac3201 = this.fuel;
-				global::Main.Carryingzac3201 = this.carrying;
-				global::Main.MaxSpeedzac3201 = this.maxspeed;
-				global::Dvigateli.Maxfuelzac3201 = this.maxfuel;
-				global::Main.MaxbrakeForcezac3201 = this.maxbrakeForce;
-				global::Main.Maxaccelerationzac3201 = this.maxacceleration;
-				global::Main.Maxdamagezac3201 = this.maxdamage;
-				global::Dvigateli.Dvigzac3201 = this.dvig;
-				global::Dvigateli.Toplivozac3201 = this.toplivo;
-				global::Dvigateli.Bakzac3201 = this.bak;
-				global::Dvigateli.Kolzac3201 = this.kol;
+				Main.MotorResMaxzac3201 = this.motorResMax;
+				Main.MotorResCurrzac3201 = this.motorResCurr;
+				Main.KolodkiResMaxzac3201 = this.kolodkiResMax;
+				Main.KolodkiResCurrzac3201 = this.kolodkiResCurr;
+				Main.BrakeForcezac3201 = this.brakeForce;
+				Main.Accelerationzac3201 = this.acceleration;
+				Main.Damagezac3201 = this.damage;
+				Main.Fuelzac3201 = this.fuel;
+				Main.Carryingzac3201 = this.carrying;
+				Main.MaxSpeedzac3201 = this.maxspeed;
+				Dvigateli.Maxfuelzac3201 = this.maxfuel;
+				Main.MaxbrakeForcezac3201 = this.maxbrakeForce;
+				Main.Maxaccelerationzac3201 = this.maxacceleration;
+				Main.Maxdamagezac3201 = this.maxdamage;
+				Dvigateli.Dvigzac3201 = this.dvig;
+				Dvigateli.Toplivozac3201 = this.toplivo;
+				Dvigateli.Bakzac3201 = this.bak;
+				Dvigateli.Kolzac3201 = this.kol;
 				break;
 			case 46:
-				global::Main.MotorResMaxKzac685 = this.motorResMax;
-				global::Main.MotorResCurrKzac685 = this.motorResCurr;
-				global::Main.KolodkiResMaxKzac685 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrKzac685 = this.kolodkiResCurr;
-				global::Main.BrakeForceKzac685 = this.brakeForce;
-				global::Main.AccelerationKzac685 = this.acceleration;
-				global::Main.DamageKzac685 = this.damage;
-				global::Main.FuelKzac685 = this.fuel;
-				global::Main.CarryingKzac685 = this.carrying;
-				global::Main.MaxSpeedKzac685 = this.maxspeed;
-				global::Dvigateli.MaxfuelKzac685 = this.maxfuel;
-				global::Main.MaxbrakeForceKzac685 = this.maxbrakeForce;
-				global::Main.MaxaccelerationKzac685 = this.maxacceleration;
-				global::Main.MaxdamageKzac685 = this.maxdamage;
-				global::Dvigateli.DvigKzac685 = this.dvig;
-				global::Dvigateli.ToplivoKzac685 = this.toplivo;
-				global::Dvigateli.BakKzac685 = this.bak;
-				global::Dvigateli.KolKzac685 = this.kol;
+				Main.MotorResMaxKzac685 = this.motorResMax;
+				Main.MotorResCurrKzac685 = this.motorResCurr;
+				Main.KolodkiResMaxKzac685 = this.kolodkiResMax;
+				Main.KolodkiResCurrKzac685 = this.kolodkiResCurr;
+				Main.BrakeForceKzac685 = this.brakeForce;
+				Main.AccelerationKzac685 = this.acceleration;
+				Main.DamageKzac685 = this.damage;
+				Main.FuelKzac685 = this.fuel;
+				Main.CarryingKzac685 = this.carrying;
+				Main.MaxSpeedKzac685 = this.maxspeed;
+				Dvigateli.MaxfuelKzac685 = this.maxfuel;
+				Main.MaxbrakeForceKzac685 = this.maxbrakeForce;
+				Main.MaxaccelerationKzac685 = this.maxacceleration;
+				Main.MaxdamageKzac685 = this.maxdamage;
+				Dvigateli.DvigKzac685 = this.dvig;
+				Dvigateli.ToplivoKzac685 = this.toplivo;
+				Dvigateli.BakKzac685 = this.bak;
+				Dvigateli.KolKzac685 = this.kol;
 				break;
 			case 47:
-				global::Main.MotorResMaxzac3205 = this.motorResMax;
-				global::Main.MotorResCurrzac3205 = this.motorResCurr;
-				global::Main.KolodkiResMaxzac3205 = this.kolodkiResMax;
-				global::Main.KolodkiResCurrzac3205 = this.kolodkiResCurr;
-				global::Main.BrakeForcezac3205 = this.brakeForce;
-				global::Main.Accelerationzac3205 = this.acceleration;
-				global::Main.Damagezac3205 = this.damage;
-				global::Main.Fuelzac3205 = this.fuel;
-				global::Main.Carryingzac3205 = this.carrying;
-				global::Main.MaxSpeedzac3205 = this.maxspeed;
-				global::Dvigateli.Maxfuelzac3205 = this.maxfuel;
-				global::Main.MaxbrakeForcezac3205 = this.maxbrakeForce;
-				global::Main.Maxaccelerationzac3205 = this.maxacceleration;
-				global::Main.Maxdamagezac3205 = this.maxdamage;
-				global::Dvigateli.Dvigzac3205 = this.dvig;
-				global::Dvigateli.Toplivozac3205 = this.toplivo;
-				global::Dvigateli.Bakzac3205 = this.bak;
-				global::Dvigateli.Kolzac3205 = this.kol;
+				Main.MotorResMaxzac3205 = this.motorResMax;
+				Main.MotorResCurrzac3205 = this.motorResCurr;
+				Main.KolodkiResMaxzac3205 = this.kolodkiResMax;
+				Main.KolodkiResCurrzac3205 = this.kolodkiResCurr;
+				Main.BrakeForcezac3205 = this.brakeForce;
+				Main.Accelerationzac3205 = this.acceleration;
+				Main.Damagezac3205 = this.damage;
+				Main.Fuelzac3205 = this.fuel;
+				Main.Carryingzac3205 = this.carrying;
+				Main.MaxSpeedzac3205 = this.maxspeed;
+				Dvigateli.Maxfuelzac3205 = this.maxfuel;
+				Main.MaxbrakeForcezac3205 = this.maxbrakeForce;
+				Main.Maxaccelerationzac3205 = this.maxacceleration;
+				Main.Maxdamagezac3205 = this.maxdamage;
+				Dvigateli.Dvigzac3205 = this.dvig;
+				Dvigateli.Toplivozac3205 = this.toplivo;
+				Dvigateli.Bakzac3205 = this.bak;
+				Dvigateli.Kolzac3205 = this.kol;
 				break;
 			case 48:
-				global::Main.MotorResMaxliaz = this.motorResMax;
-				global::Main.MotorResCurrliaz = this.motorResCurr;
-				global::Main.KolodkiResMaxliaz = this.kolodkiResMax;
-				global::Main.KolodkiResCurrliaz = this.kolodkiResCurr;
-				global::Main.BrakeForceliaz = this.brakeForce;
-				global::Main.Accelerationliaz = this.acceleration;
-				global::Main.Damageliaz = this.damage;
-				global::Main.Fuelliaz = this.fuel;
-				global::Main.Carryingliaz = this.carrying;
-				global::Main.MaxSpeedliaz = this.maxspeed;
-				global::Dvigateli.Maxfuelliaz = this.maxfuel;
-				global::Main.MaxbrakeForceliaz = this.maxbrakeForce;
-				global::Main.Maxaccelerationliaz = this.maxacceleration;
-				global::Main.Maxdamageliaz = this.maxdamage;
-				global::Dvigateli.Dvigliaz = this.dvig;
-				global::Dvigateli.Toplivoliaz = this.toplivo;
-				global::Dvigateli.Bakliaz = this.bak;
-				global::Dvigateli.Kolliaz = this.kol;
+				Main.MotorResMaxliaz = this.motorResMax;
+				Main.MotorResCurrliaz = this.motorResCurr;
+				Main.KolodkiResMaxliaz = this.kolodkiResMax;
+				Main.KolodkiResCurrliaz = this.kolodkiResCurr;
+				Main.BrakeForceliaz = this.brakeForce;
+				Main.Accelerationliaz = this.acceleration;
+				Main.Damageliaz = this.damage;
+				Main.Fuelliaz = this.fuel;
+				Main.Carryingliaz = this.carrying;
+				Main.MaxSpeedliaz = this.maxspeed;
+				Dvigateli.Maxfuelliaz = this.maxfuel;
+				Main.MaxbrakeForceliaz = this.maxbrakeForce;
+				Main.Maxaccelerationliaz = this.maxacceleration;
+				Main.Maxdamageliaz = this.maxdamage;
+				Dvigateli.Dvigliaz = this.dvig;
+				Dvigateli.Toplivoliaz = this.toplivo;
+				Dvigateli.Bakliaz = this.bak;
+				Dvigateli.Kolliaz = this.kol;
 				break;
 			case 49:
-				global::Main.MotorResMaxikarus = this.motorResMax;
-				global::Main.MotorResCurrikarus = this.motorResCurr;
-				global::Main.KolodkiResMaxikarus = this.kolodkiResMax;
-				global::Main.KolodkiResCurrikarus = this.kolodkiResCurr;
-				global::Main.BrakeForceikarus = this.brakeForce;
-				global::Main.Accelerationikarus = this.acceleration;
-				global::Main.Damageikarus = this.damage;
-				global::Main.Fuelikarus = this.fuel;
-				global::Main.Carryingikarus = this.carrying;
-				global::Main.MaxSpeedikarus = this.maxspeed;
-				global::Dvigateli.Maxfuelikarus = this.maxfuel;
-				global::Main.MaxbrakeForceikarus = this.maxbrakeForce;
-				global::Main.Maxaccelerationikarus = this.maxacceleration;
-				global::Main.Maxdamageikarus = this.maxdamage;
-				global::Dvigateli.Dvigikarus = this.dvig;
-				global::Dvigateli.Toplivoikarus = this.toplivo;
-				global::Dvigateli.Bakikarus = this.bak;
-				global::Dvigateli.Kolikarus = this.kol;
+				Main.MotorResMaxikarus = this.motorResMax;
+				Main.MotorResCurrikarus = this.motorResCurr;
+				Main.KolodkiResMaxikarus = this.kolodkiResMax;
+				Main.KolodkiResCurrikarus = this.kolodkiResCurr;
+				Main.BrakeForceikarus = this.brakeForce;
+				Main.Accelerationikarus = this.acceleration;
+				Main.Damageikarus = this.damage;
+				Main.Fuelikarus = this.fuel;
+				Main.Carryingikarus = this.carrying;
+				Main.MaxSpeedikarus = this.maxspeed;
+				Dvigateli.Maxfuelikarus = this.maxfuel;
+				Main.MaxbrakeForceikarus = this.maxbrakeForce;
+				Main.Maxaccelerationikarus = this.maxacceleration;
+				Main.Maxdamageikarus = this.maxdamage;
+				Dvigateli.Dvigikarus = this.dvig;
+				Dvigateli.Toplivoikarus = this.toplivo;
+				Dvigateli.Bakikarus = this.bak;
+				Dvigateli.Kolikarus = this.kol;
 				break;
 			// Id 0 has no slot, so nothing is saved.
 			case 0:
@@ -5123,7 +5123,7 @@ public class Sto : MonoBehaviour
 	private void Updater()
 	{
 		// A value below 1 means the detector is not owned.
-		if (global::Dvigateli.Antiradar < 1)
+		if (Dvigateli.Antiradar < 1)
 		{
 			this.BBuyAntiradar.SetActive(true);
 			this.BBoughtAntiradar.SetActive(false);
@@ -5134,7 +5134,7 @@ public class Sto : MonoBehaviour
 			this.BBoughtAntiradar.SetActive(true);
 		}
 		// The vehicle can change between calls, so the id is read again each time.
-		this.carnumber = global::Main.CarNumber;
+		this.carnumber = Main.CarNumber;
 		switch (this.carnumber)
 		{
 			case 1:
@@ -5145,21 +5145,21 @@ public class Sto : MonoBehaviour
 				// shown again below.
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax1;
-				this.motorResCurr = global::Main.MotorResCurr1;
-				this.kolodkiResMax = global::Main.KolodkiResMax1;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr1;
-				this.acceleration = global::Main.AccelerationIzh2715;
-				this.brakeForce = global::Main.BrakeForceIzh2715;
-				this.damage = global::Main.DamageIzh2715;
-				this.maxacceleration = global::Main.Maxacceleration1;
-				this.maxbrakeForce = global::Main.MaxbrakeForce1;
-				this.maxdamage = global::Main.Maxdamage1;
-				this.fuel = global::Main.FuelIzh2715;
-				this.carrying = global::Main.CarryingIzh2715;
-				this.maxspeed = global::Main.MaxSpeedIzh2715;
-				this.maxfuel = global::Dvigateli.MaxfuelIzh;
-				this.dvig = global::Dvigateli.DvigIzh;
+				this.motorResMax = Main.MotorResMax1;
+				this.motorResCurr = Main.MotorResCurr1;
+				this.kolodkiResMax = Main.KolodkiResMax1;
+				this.kolodkiResCurr = Main.KolodkiResCurr1;
+				this.acceleration = Main.AccelerationIzh2715;
+				this.brakeForce = Main.BrakeForceIzh2715;
+				this.damage = Main.DamageIzh2715;
+				this.maxacceleration = Main.Maxacceleration1;
+				this.maxbrakeForce = Main.MaxbrakeForce1;
+				this.maxdamage = Main.Maxdamage1;
+				this.fuel = Main.FuelIzh2715;
+				this.carrying = Main.CarryingIzh2715;
+				this.maxspeed = Main.MaxSpeedIzh2715;
+				this.maxfuel = Dvigateli.MaxfuelIzh;
+				this.dvig = Dvigateli.DvigIzh;
 				// Only the engines offered to this group set a price and an image. For any other
 				// dvig value, costmotor keeps its previous value and no engine image is shown.
 				switch (this.dvig)
@@ -5177,10 +5177,10 @@ public class Sto : MonoBehaviour
 						this.Motor3.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoIzh;
-				this.res = global::Dvigateli.ResIzh;
-				this.bak = global::Dvigateli.BakIzh;
-				this.kol = global::Dvigateli.KolIzh;
+				this.toplivo = Dvigateli.ToplivoIzh;
+				this.res = Dvigateli.ResIzh;
+				this.bak = Dvigateli.BakIzh;
+				this.kol = Dvigateli.KolIzh;
 				// Any kol other than 1 or 2 (including 0) falls to the default, which is the stock
 				// pad price and image.
 				switch (this.kol)
@@ -5205,21 +5205,21 @@ public class Sto : MonoBehaviour
 			case 13:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax2;
-				this.motorResCurr = global::Main.MotorResCurr2;
-				this.kolodkiResMax = global::Main.KolodkiResMax2;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr2;
-				this.acceleration = global::Main.AccelerationUaz;
-				this.brakeForce = global::Main.BrakeForceUaz;
-				this.damage = global::Main.DamageUaz;
-				this.maxacceleration = global::Main.Maxacceleration2;
-				this.maxbrakeForce = global::Main.MaxbrakeForce2;
-				this.maxdamage = global::Main.Maxdamage2;
-				this.fuel = global::Main.FuelUaz;
-				this.carrying = global::Main.CarryingUaz;
-				this.maxspeed = global::Main.MaxSpeedUaz;
-				this.maxfuel = global::Dvigateli.MaxfuelUaz;
-				this.dvig = global::Dvigateli.DvigUaz;
+				this.motorResMax = Main.MotorResMax2;
+				this.motorResCurr = Main.MotorResCurr2;
+				this.kolodkiResMax = Main.KolodkiResMax2;
+				this.kolodkiResCurr = Main.KolodkiResCurr2;
+				this.acceleration = Main.AccelerationUaz;
+				this.brakeForce = Main.BrakeForceUaz;
+				this.damage = Main.DamageUaz;
+				this.maxacceleration = Main.Maxacceleration2;
+				this.maxbrakeForce = Main.MaxbrakeForce2;
+				this.maxdamage = Main.Maxdamage2;
+				this.fuel = Main.FuelUaz;
+				this.carrying = Main.CarryingUaz;
+				this.maxspeed = Main.MaxSpeedUaz;
+				this.maxfuel = Dvigateli.MaxfuelUaz;
+				this.dvig = Dvigateli.DvigUaz;
 				switch (this.dvig)
 				{
 					case 4:
@@ -5235,10 +5235,10 @@ public class Sto : MonoBehaviour
 						this.Motor7.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoUaz;
-				this.res = global::Dvigateli.ResUaz;
-				this.bak = global::Dvigateli.BakUaz;
-				this.kol = global::Dvigateli.KolUaz;
+				this.toplivo = Dvigateli.ToplivoUaz;
+				this.res = Dvigateli.ResUaz;
+				this.bak = Dvigateli.BakUaz;
+				this.kol = Dvigateli.KolUaz;
 				switch (this.kol)
 				{
 					case 1:
@@ -5260,21 +5260,21 @@ public class Sto : MonoBehaviour
 			case 3:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax3;
-				this.motorResCurr = global::Main.MotorResCurr3;
-				this.kolodkiResMax = global::Main.KolodkiResMax3;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr3;
-				this.acceleration = global::Main.AccelerationUazkomandos;
-				this.brakeForce = global::Main.BrakeForceUazkomandos;
-				this.damage = global::Main.DamageUazkomandos;
-				this.maxacceleration = global::Main.Maxacceleration3;
-				this.maxbrakeForce = global::Main.MaxbrakeForce3;
-				this.maxdamage = global::Main.Maxdamage3;
-				this.fuel = global::Main.FuelUazkomandos;
-				this.carrying = global::Main.CarryingUazkomandos;
-				this.maxspeed = global::Main.MaxSpeedUazkomandos;
-				this.maxfuel = global::Dvigateli.MaxfuelUazcomandos;
-				this.dvig = global::Dvigateli.DvigUazcomandos;
+				this.motorResMax = Main.MotorResMax3;
+				this.motorResCurr = Main.MotorResCurr3;
+				this.kolodkiResMax = Main.KolodkiResMax3;
+				this.kolodkiResCurr = Main.KolodkiResCurr3;
+				this.acceleration = Main.AccelerationUazkomandos;
+				this.brakeForce = Main.BrakeForceUazkomandos;
+				this.damage = Main.DamageUazkomandos;
+				this.maxacceleration = Main.Maxacceleration3;
+				this.maxbrakeForce = Main.MaxbrakeForce3;
+				this.maxdamage = Main.Maxdamage3;
+				this.fuel = Main.FuelUazkomandos;
+				this.carrying = Main.CarryingUazkomandos;
+				this.maxspeed = Main.MaxSpeedUazkomandos;
+				this.maxfuel = Dvigateli.MaxfuelUazcomandos;
+				this.dvig = Dvigateli.DvigUazcomandos;
 				switch (this.dvig)
 				{
 					case 4:
@@ -5290,10 +5290,10 @@ public class Sto : MonoBehaviour
 						this.Motor7.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoUazcomandos;
-				this.res = global::Dvigateli.ResUazcomandos;
-				this.bak = global::Dvigateli.BakUazcomandos;
-				this.kol = global::Dvigateli.KolUazcomandos;
+				this.toplivo = Dvigateli.ToplivoUazcomandos;
+				this.res = Dvigateli.ResUazcomandos;
+				this.bak = Dvigateli.BakUazcomandos;
+				this.kol = Dvigateli.KolUazcomandos;
 				switch (this.kol)
 				{
 					case 1:
@@ -5316,21 +5316,21 @@ public class Sto : MonoBehaviour
 			case 16:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax4;
-				this.motorResCurr = global::Main.MotorResCurr4;
-				this.kolodkiResMax = global::Main.KolodkiResMax4;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr4;
-				this.acceleration = global::Main.AccelerationGazel3302;
-				this.brakeForce = global::Main.BrakeForceGazel3302;
-				this.damage = global::Main.DamageGazel3302;
-				this.maxacceleration = global::Main.Maxacceleration4;
-				this.maxbrakeForce = global::Main.MaxbrakeForce4;
-				this.maxdamage = global::Main.Maxdamage4;
-				this.fuel = global::Main.FuelGazel3302;
-				this.carrying = global::Main.CarryingGazel3302;
-				this.maxspeed = global::Main.MaxSpeedGazel3302;
-				this.maxfuel = global::Dvigateli.MaxfuelGazel;
-				this.dvig = global::Dvigateli.DvigGazel;
+				this.motorResMax = Main.MotorResMax4;
+				this.motorResCurr = Main.MotorResCurr4;
+				this.kolodkiResMax = Main.KolodkiResMax4;
+				this.kolodkiResCurr = Main.KolodkiResCurr4;
+				this.acceleration = Main.AccelerationGazel3302;
+				this.brakeForce = Main.BrakeForceGazel3302;
+				this.damage = Main.DamageGazel3302;
+				this.maxacceleration = Main.Maxacceleration4;
+				this.maxbrakeForce = Main.MaxbrakeForce4;
+				this.maxdamage = Main.Maxdamage4;
+				this.fuel = Main.FuelGazel3302;
+				this.carrying = Main.CarryingGazel3302;
+				this.maxspeed = Main.MaxSpeedGazel3302;
+				this.maxfuel = Dvigateli.MaxfuelGazel;
+				this.dvig = Dvigateli.DvigGazel;
 				switch (this.dvig)
 				{
 					case 5:
@@ -5346,10 +5346,10 @@ public class Sto : MonoBehaviour
 						this.Motor8.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoGazel;
-				this.res = global::Dvigateli.ResGazel;
-				this.bak = global::Dvigateli.BakGazel;
-				this.kol = global::Dvigateli.KolGazel;
+				this.toplivo = Dvigateli.ToplivoGazel;
+				this.res = Dvigateli.ResGazel;
+				this.bak = Dvigateli.BakGazel;
+				this.kol = Dvigateli.KolGazel;
 				switch (this.kol)
 				{
 					case 1:
@@ -5371,21 +5371,21 @@ public class Sto : MonoBehaviour
 			case 18:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax5;
-				this.motorResCurr = global::Main.MotorResCurr5;
-				this.kolodkiResMax = global::Main.KolodkiResMax5;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr5;
-				this.acceleration = global::Main.AccelerationGaz53;
-				this.brakeForce = global::Main.BrakeForceGaz53;
-				this.damage = global::Main.DamageGaz53;
-				this.maxacceleration = global::Main.Maxacceleration5;
-				this.maxbrakeForce = global::Main.MaxbrakeForce5;
-				this.maxdamage = global::Main.Maxdamage5;
-				this.fuel = global::Main.FuelGaz53;
-				this.carrying = global::Main.CarryingGaz53;
-				this.maxspeed = global::Main.MaxSpeedGaz53;
-				this.maxfuel = global::Dvigateli.MaxfuelGaz53;
-				this.dvig = global::Dvigateli.DvigGaz53;
+				this.motorResMax = Main.MotorResMax5;
+				this.motorResCurr = Main.MotorResCurr5;
+				this.kolodkiResMax = Main.KolodkiResMax5;
+				this.kolodkiResCurr = Main.KolodkiResCurr5;
+				this.acceleration = Main.AccelerationGaz53;
+				this.brakeForce = Main.BrakeForceGaz53;
+				this.damage = Main.DamageGaz53;
+				this.maxacceleration = Main.Maxacceleration5;
+				this.maxbrakeForce = Main.MaxbrakeForce5;
+				this.maxdamage = Main.Maxdamage5;
+				this.fuel = Main.FuelGaz53;
+				this.carrying = Main.CarryingGaz53;
+				this.maxspeed = Main.MaxSpeedGaz53;
+				this.maxfuel = Dvigateli.MaxfuelGaz53;
+				this.dvig = Dvigateli.DvigGaz53;
 				switch (this.dvig)
 				{
 					case 9:
@@ -5401,10 +5401,10 @@ public class Sto : MonoBehaviour
 						this.Motor11.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoGaz53;
-				this.res = global::Dvigateli.ResGaz53;
-				this.bak = global::Dvigateli.BakGaz53;
-				this.kol = global::Dvigateli.KolGaz53;
+				this.toplivo = Dvigateli.ToplivoGaz53;
+				this.res = Dvigateli.ResGaz53;
+				this.bak = Dvigateli.BakGaz53;
+				this.kol = Dvigateli.KolGaz53;
 				switch (this.kol)
 				{
 					case 1:
@@ -5426,21 +5426,21 @@ public class Sto : MonoBehaviour
 			case 20:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax6;
-				this.motorResCurr = global::Main.MotorResCurr6;
-				this.kolodkiResMax = global::Main.KolodkiResMax6;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr6;
-				this.acceleration = global::Main.AccelerationZil130;
-				this.brakeForce = global::Main.BrakeForceZil130;
-				this.damage = global::Main.DamageZil130;
-				this.maxacceleration = global::Main.Maxacceleration6;
-				this.maxbrakeForce = global::Main.MaxbrakeForce6;
-				this.maxdamage = global::Main.Maxdamage6;
-				this.fuel = global::Main.FuelZil130;
-				this.carrying = global::Main.CarryingZil130;
-				this.maxspeed = global::Main.MaxSpeedZil130;
-				this.maxfuel = global::Dvigateli.MaxfuelZil;
-				this.dvig = global::Dvigateli.DvigZil;
+				this.motorResMax = Main.MotorResMax6;
+				this.motorResCurr = Main.MotorResCurr6;
+				this.kolodkiResMax = Main.KolodkiResMax6;
+				this.kolodkiResCurr = Main.KolodkiResCurr6;
+				this.acceleration = Main.AccelerationZil130;
+				this.brakeForce = Main.BrakeForceZil130;
+				this.damage = Main.DamageZil130;
+				this.maxacceleration = Main.Maxacceleration6;
+				this.maxbrakeForce = Main.MaxbrakeForce6;
+				this.maxdamage = Main.Maxdamage6;
+				this.fuel = Main.FuelZil130;
+				this.carrying = Main.CarryingZil130;
+				this.maxspeed = Main.MaxSpeedZil130;
+				this.maxfuel = Dvigateli.MaxfuelZil;
+				this.dvig = Dvigateli.DvigZil;
 				switch (this.dvig)
 				{
 					case 12:
@@ -5456,10 +5456,10 @@ public class Sto : MonoBehaviour
 						this.Motor14.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoZil;
-				this.res = global::Dvigateli.ResZil;
-				this.bak = global::Dvigateli.BakZil;
-				this.kol = global::Dvigateli.KolZil;
+				this.toplivo = Dvigateli.ToplivoZil;
+				this.res = Dvigateli.ResZil;
+				this.bak = Dvigateli.BakZil;
+				this.kol = Dvigateli.KolZil;
 				switch (this.kol)
 				{
 					case 1:
@@ -5481,21 +5481,21 @@ public class Sto : MonoBehaviour
 			case 22:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMax7;
-				this.motorResCurr = global::Main.MotorResCurr7;
-				this.kolodkiResMax = global::Main.KolodkiResMax7;
-				this.kolodkiResCurr = global::Main.KolodkiResCurr7;
-				this.acceleration = global::Main.AccelerationZil130b1;
-				this.brakeForce = global::Main.BrakeForceZil130b1;
-				this.damage = global::Main.DamageZil130b1;
-				this.maxacceleration = global::Main.Maxacceleration7;
-				this.maxbrakeForce = global::Main.MaxbrakeForce7;
-				this.maxdamage = global::Main.Maxdamage7;
-				this.fuel = global::Main.FuelZil130b1;
-				this.carrying = global::Main.CarryingZil130b1;
-				this.maxspeed = global::Main.MaxSpeedZil130b1;
-				this.maxfuel = global::Dvigateli.MaxfuelZilb1;
-				this.dvig = global::Dvigateli.DvigZilb1;
+				this.motorResMax = Main.MotorResMax7;
+				this.motorResCurr = Main.MotorResCurr7;
+				this.kolodkiResMax = Main.KolodkiResMax7;
+				this.kolodkiResCurr = Main.KolodkiResCurr7;
+				this.acceleration = Main.AccelerationZil130b1;
+				this.brakeForce = Main.BrakeForceZil130b1;
+				this.damage = Main.DamageZil130b1;
+				this.maxacceleration = Main.Maxacceleration7;
+				this.maxbrakeForce = Main.MaxbrakeForce7;
+				this.maxdamage = Main.Maxdamage7;
+				this.fuel = Main.FuelZil130b1;
+				this.carrying = Main.CarryingZil130b1;
+				this.maxspeed = Main.MaxSpeedZil130b1;
+				this.maxfuel = Dvigateli.MaxfuelZilb1;
+				this.dvig = Dvigateli.DvigZilb1;
 				switch (this.dvig)
 				{
 					case 12:
@@ -5511,10 +5511,10 @@ public class Sto : MonoBehaviour
 						this.Motor14.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoZilb1;
-				this.res = global::Dvigateli.ResZilb1;
-				this.bak = global::Dvigateli.BakZilb1;
-				this.kol = global::Dvigateli.KolZilb1;
+				this.toplivo = Dvigateli.ToplivoZilb1;
+				this.res = Dvigateli.ResZilb1;
+				this.bak = Dvigateli.BakZilb1;
+				this.kol = Dvigateli.KolZilb1;
 				switch (this.kol)
 				{
 					case 1:
@@ -5538,21 +5538,21 @@ public class Sto : MonoBehaviour
 			case 27:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxVIS500;
-				this.motorResCurr = global::Main.MotorResCurrVIS500;
-				this.kolodkiResMax = global::Main.KolodkiResMaxVIS500;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrVIS500;
-				this.acceleration = global::Main.AccelerationVIS500;
-				this.brakeForce = global::Main.BrakeForceVIS500;
-				this.damage = global::Main.DamageVIS500;
-				this.maxacceleration = global::Main.MaxaccelerationVIS500;
-				this.maxbrakeForce = global::Main.MaxbrakeForceVIS500;
-				this.maxdamage = global::Main.MaxdamageVIS500;
-				this.fuel = global::Main.FuelVIS500;
-				this.carrying = global::Main.CarryingVIS500;
-				this.maxspeed = global::Main.MaxSpeedVIS500;
-				this.maxfuel = global::Dvigateli.MaxfuelVIS500;
-				this.dvig = global::Dvigateli.DvigVIS500;
+				this.motorResMax = Main.MotorResMaxVIS500;
+				this.motorResCurr = Main.MotorResCurrVIS500;
+				this.kolodkiResMax = Main.KolodkiResMaxVIS500;
+				this.kolodkiResCurr = Main.KolodkiResCurrVIS500;
+				this.acceleration = Main.AccelerationVIS500;
+				this.brakeForce = Main.BrakeForceVIS500;
+				this.damage = Main.DamageVIS500;
+				this.maxacceleration = Main.MaxaccelerationVIS500;
+				this.maxbrakeForce = Main.MaxbrakeForceVIS500;
+				this.maxdamage = Main.MaxdamageVIS500;
+				this.fuel = Main.FuelVIS500;
+				this.carrying = Main.CarryingVIS500;
+				this.maxspeed = Main.MaxSpeedVIS500;
+				this.maxfuel = Dvigateli.MaxfuelVIS500;
+				this.dvig = Dvigateli.DvigVIS500;
 				switch (this.dvig)
 				{
 					case 15:
@@ -5564,10 +5564,10 @@ public class Sto : MonoBehaviour
 						this.Motor16.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoVIS500;
-				this.res = global::Dvigateli.ResVIS500;
-				this.bak = global::Dvigateli.BakVIS500;
-				this.kol = global::Dvigateli.KolVIS500;
+				this.toplivo = Dvigateli.ToplivoVIS500;
+				this.res = Dvigateli.ResVIS500;
+				this.bak = Dvigateli.BakVIS500;
+				this.kol = Dvigateli.KolVIS500;
 				switch (this.kol)
 				{
 					case 1:
@@ -5591,21 +5591,21 @@ public class Sto : MonoBehaviour
 			case 32:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxVIS516;
-				this.motorResCurr = global::Main.MotorResCurrVIS516;
-				this.kolodkiResMax = global::Main.KolodkiResMaxVIS516;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrVIS516;
-				this.acceleration = global::Main.AccelerationVIS516;
-				this.brakeForce = global::Main.BrakeForceVIS516;
-				this.damage = global::Main.DamageVIS516;
-				this.maxacceleration = global::Main.MaxaccelerationVIS516;
-				this.maxbrakeForce = global::Main.MaxbrakeForceVIS516;
-				this.maxdamage = global::Main.MaxdamageVIS516;
-				this.fuel = global::Main.FuelVIS516;
-				this.carrying = global::Main.CarryingVIS516;
-				this.maxspeed = global::Main.MaxSpeedVIS516;
-				this.maxfuel = global::Dvigateli.MaxfuelVIS516;
-				this.dvig = global::Dvigateli.DvigVIS516;
+				this.motorResMax = Main.MotorResMaxVIS516;
+				this.motorResCurr = Main.MotorResCurrVIS516;
+				this.kolodkiResMax = Main.KolodkiResMaxVIS516;
+				this.kolodkiResCurr = Main.KolodkiResCurrVIS516;
+				this.acceleration = Main.AccelerationVIS516;
+				this.brakeForce = Main.BrakeForceVIS516;
+				this.damage = Main.DamageVIS516;
+				this.maxacceleration = Main.MaxaccelerationVIS516;
+				this.maxbrakeForce = Main.MaxbrakeForceVIS516;
+				this.maxdamage = Main.MaxdamageVIS516;
+				this.fuel = Main.FuelVIS516;
+				this.carrying = Main.CarryingVIS516;
+				this.maxspeed = Main.MaxSpeedVIS516;
+				this.maxfuel = Dvigateli.MaxfuelVIS516;
+				this.dvig = Dvigateli.DvigVIS516;
 				switch (this.dvig)
 				{
 					case 15:
@@ -5617,10 +5617,10 @@ public class Sto : MonoBehaviour
 						this.Motor16.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoVIS516;
-				this.res = global::Dvigateli.ResVIS516;
-				this.bak = global::Dvigateli.BakVIS516;
-				this.kol = global::Dvigateli.KolVIS516;
+				this.toplivo = Dvigateli.ToplivoVIS516;
+				this.res = Dvigateli.ResVIS516;
+				this.bak = Dvigateli.BakVIS516;
+				this.kol = Dvigateli.KolVIS516;
 				switch (this.kol)
 				{
 					case 1:
@@ -5645,21 +5645,21 @@ public class Sto : MonoBehaviour
 			case 38:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxVIS504;
-				this.motorResCurr = global::Main.MotorResCurrVIS504;
-				this.kolodkiResMax = global::Main.KolodkiResMaxVIS504;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrVIS504;
-				this.acceleration = global::Main.AccelerationVIS504;
-				this.brakeForce = global::Main.BrakeForceVIS504;
-				this.damage = global::Main.DamageVIS504;
-				this.maxacceleration = global::Main.MaxaccelerationVIS504;
-				this.maxbrakeForce = global::Main.MaxbrakeForceVIS504;
-				this.maxdamage = global::Main.MaxdamageVIS504;
-				this.fuel = global::Main.FuelVIS504;
-				this.carrying = global::Main.CarryingVIS504;
-				this.maxspeed = global::Main.MaxSpeedVIS504;
-				this.maxfuel = global::Dvigateli.MaxfuelVIS504;
-				this.dvig = global::Dvigateli.DvigVIS504;
+				this.motorResMax = Main.MotorResMaxVIS504;
+				this.motorResCurr = Main.MotorResCurrVIS504;
+				this.kolodkiResMax = Main.KolodkiResMaxVIS504;
+				this.kolodkiResCurr = Main.KolodkiResCurrVIS504;
+				this.acceleration = Main.AccelerationVIS504;
+				this.brakeForce = Main.BrakeForceVIS504;
+				this.damage = Main.DamageVIS504;
+				this.maxacceleration = Main.MaxaccelerationVIS504;
+				this.maxbrakeForce = Main.MaxbrakeForceVIS504;
+				this.maxdamage = Main.MaxdamageVIS504;
+				this.fuel = Main.FuelVIS504;
+				this.carrying = Main.CarryingVIS504;
+				this.maxspeed = Main.MaxSpeedVIS504;
+				this.maxfuel = Dvigateli.MaxfuelVIS504;
+				this.dvig = Dvigateli.DvigVIS504;
 				switch (this.dvig)
 				{
 					case 15:
@@ -5671,10 +5671,10 @@ public class Sto : MonoBehaviour
 						this.Motor16.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoVIS504;
-				this.res = global::Dvigateli.ResVIS504;
-				this.bak = global::Dvigateli.BakVIS504;
-				this.kol = global::Dvigateli.KolVIS504;
+				this.toplivo = Dvigateli.ToplivoVIS504;
+				this.res = Dvigateli.ResVIS504;
+				this.bak = Dvigateli.BakVIS504;
+				this.kol = Dvigateli.KolVIS504;
 				switch (this.kol)
 				{
 					case 1:
@@ -5697,21 +5697,21 @@ public class Sto : MonoBehaviour
 			case 42:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxVIS515;
-				this.motorResCurr = global::Main.MotorResCurrVIS515;
-				this.kolodkiResMax = global::Main.KolodkiResMaxVIS515;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrVIS515;
-				this.acceleration = global::Main.AccelerationVIS515;
-				this.brakeForce = global::Main.BrakeForceVIS515;
-				this.damage = global::Main.DamageVIS515;
-				this.maxacceleration = global::Main.MaxaccelerationVIS515;
-				this.maxbrakeForce = global::Main.MaxbrakeForceVIS515;
-				this.maxdamage = global::Main.MaxdamageVIS515;
-				this.fuel = global::Main.FuelVIS515;
-				this.carrying = global::Main.CarryingVIS515;
-				this.maxspeed = global::Main.MaxSpeedVIS515;
-				this.maxfuel = global::Dvigateli.MaxfuelVIS515;
-				this.dvig = global::Dvigateli.DvigVIS515;
+				this.motorResMax = Main.MotorResMaxVIS515;
+				this.motorResCurr = Main.MotorResCurrVIS515;
+				this.kolodkiResMax = Main.KolodkiResMaxVIS515;
+				this.kolodkiResCurr = Main.KolodkiResCurrVIS515;
+				this.acceleration = Main.AccelerationVIS515;
+				this.brakeForce = Main.BrakeForceVIS515;
+				this.damage = Main.DamageVIS515;
+				this.maxacceleration = Main.MaxaccelerationVIS515;
+				this.maxbrakeForce = Main.MaxbrakeForceVIS515;
+				this.maxdamage = Main.MaxdamageVIS515;
+				this.fuel = Main.FuelVIS515;
+				this.carrying = Main.CarryingVIS515;
+				this.maxspeed = Main.MaxSpeedVIS515;
+				this.maxfuel = Dvigateli.MaxfuelVIS515;
+				this.dvig = Dvigateli.DvigVIS515;
 				switch (this.dvig)
 				{
 					case 15:
@@ -5723,10 +5723,10 @@ public class Sto : MonoBehaviour
 						this.Motor16.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoVIS515;
-				this.res = global::Dvigateli.ResVIS515;
-				this.bak = global::Dvigateli.BakVIS515;
-				this.kol = global::Dvigateli.KolVIS515;
+				this.toplivo = Dvigateli.ToplivoVIS515;
+				this.res = Dvigateli.ResVIS515;
+				this.bak = Dvigateli.BakVIS515;
+				this.kol = Dvigateli.KolVIS515;
 				switch (this.kol)
 				{
 					case 1:
@@ -5746,21 +5746,21 @@ public class Sto : MonoBehaviour
 			case 43:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxclimber452;
-				this.motorResCurr = global::Main.MotorResCurrclimber452;
-				this.kolodkiResMax = global::Main.KolodkiResMaxclimber452;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrclimber452;
-				this.acceleration = global::Main.Accelerationclimber452;
-				this.brakeForce = global::Main.BrakeForceclimber452;
-				this.damage = global::Main.Damageclimber452;
-				this.maxacceleration = global::Main.Maxaccelerationclimber452;
-				this.maxbrakeForce = global::Main.MaxbrakeForceclimber452;
-				this.maxdamage = global::Main.Maxdamageclimber452;
-				this.fuel = global::Main.Fuelclimber452;
-				this.carrying = global::Main.Carryingclimber452;
-				this.maxspeed = global::Main.MaxSpeedclimber452;
-				this.maxfuel = global::Dvigateli.Maxfuelclimber452;
-				this.dvig = global::Dvigateli.Dvigclimber452;
+				this.motorResMax = Main.MotorResMaxclimber452;
+				this.motorResCurr = Main.MotorResCurrclimber452;
+				this.kolodkiResMax = Main.KolodkiResMaxclimber452;
+				this.kolodkiResCurr = Main.KolodkiResCurrclimber452;
+				this.acceleration = Main.Accelerationclimber452;
+				this.brakeForce = Main.BrakeForceclimber452;
+				this.damage = Main.Damageclimber452;
+				this.maxacceleration = Main.Maxaccelerationclimber452;
+				this.maxbrakeForce = Main.MaxbrakeForceclimber452;
+				this.maxdamage = Main.Maxdamageclimber452;
+				this.fuel = Main.Fuelclimber452;
+				this.carrying = Main.Carryingclimber452;
+				this.maxspeed = Main.MaxSpeedclimber452;
+				this.maxfuel = Dvigateli.Maxfuelclimber452;
+				this.dvig = Dvigateli.Dvigclimber452;
 				switch (this.dvig)
 				{
 					case 18:
@@ -5776,9 +5776,9 @@ public class Sto : MonoBehaviour
 						this.Motor21.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.Toplivoclimber452;
-				this.bak = global::Dvigateli.Bakclimber452;
-				this.kol = global::Dvigateli.Kolclimber452;
+				this.toplivo = Dvigateli.Toplivoclimber452;
+				this.bak = Dvigateli.Bakclimber452;
+				this.kol = Dvigateli.Kolclimber452;
 				switch (this.kol)
 				{
 					case 1:
@@ -5798,21 +5798,21 @@ public class Sto : MonoBehaviour
 			case 44:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxHarker322;
-				this.motorResCurr = global::Main.MotorResCurrHarker322;
-				this.kolodkiResMax = global::Main.KolodkiResMaxHarker322;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrHarker322;
-				this.acceleration = global::Main.AccelerationHarker322;
-				this.brakeForce = global::Main.BrakeForceHarker322;
-				this.damage = global::Main.DamageHarker322;
-				this.maxacceleration = global::Main.MaxaccelerationHarker322;
-				this.maxbrakeForce = global::Main.MaxbrakeForceHarker322;
-				this.maxdamage = global::Main.MaxdamageHarker322;
-				this.fuel = global::Main.FuelHarker322;
-				this.carrying = global::Main.CarryingHarker322;
-				this.maxspeed = global::Main.MaxSpeedHarker322;
-				this.maxfuel = global::Dvigateli.MaxfuelHarker322;
-				this.dvig = global::Dvigateli.DvigHarker322;
+				this.motorResMax = Main.MotorResMaxHarker322;
+				this.motorResCurr = Main.MotorResCurrHarker322;
+				this.kolodkiResMax = Main.KolodkiResMaxHarker322;
+				this.kolodkiResCurr = Main.KolodkiResCurrHarker322;
+				this.acceleration = Main.AccelerationHarker322;
+				this.brakeForce = Main.BrakeForceHarker322;
+				this.damage = Main.DamageHarker322;
+				this.maxacceleration = Main.MaxaccelerationHarker322;
+				this.maxbrakeForce = Main.MaxbrakeForceHarker322;
+				this.maxdamage = Main.MaxdamageHarker322;
+				this.fuel = Main.FuelHarker322;
+				this.carrying = Main.CarryingHarker322;
+				this.maxspeed = Main.MaxSpeedHarker322;
+				this.maxfuel = Dvigateli.MaxfuelHarker322;
+				this.dvig = Dvigateli.DvigHarker322;
 				switch (this.dvig)
 				{
 					case 19:
@@ -5828,9 +5828,9 @@ public class Sto : MonoBehaviour
 						this.Motor22.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoHarker322;
-				this.bak = global::Dvigateli.BakHarker322;
-				this.kol = global::Dvigateli.KolHarker322;
+				this.toplivo = Dvigateli.ToplivoHarker322;
+				this.bak = Dvigateli.BakHarker322;
+				this.kol = Dvigateli.KolHarker322;
 				switch (this.kol)
 				{
 					case 1:
@@ -5850,21 +5850,21 @@ public class Sto : MonoBehaviour
 			case 45:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxzac3201;
-				this.motorResCurr = global::Main.MotorResCurrzac3201;
-				this.kolodkiResMax = global::Main.KolodkiResMaxzac3201;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrzac3201;
-				this.acceleration = global::Main.Accelerationzac3201;
-				this.brakeForce = global::Main.BrakeForcezac3201;
-				this.damage = global::Main.Damagezac3201;
-				this.maxacceleration = global::Main.Maxaccelerationzac3201;
-				this.maxbrakeForce = global::Main.MaxbrakeForcezac3201;
-				this.maxdamage = global::Main.Maxdamagezac3201;
-				this.fuel = global::Main.Fuelzac3201;
-				this.carrying = global::Main.Carryingzac3201;
-				this.maxspeed = global::Main.MaxSpeedzac3201;
-				this.maxfuel = global::Dvigateli.Maxfuelzac3201;
-				this.dvig = global::Dvigateli.Dvigzac3201;
+				this.motorResMax = Main.MotorResMaxzac3201;
+				this.motorResCurr = Main.MotorResCurrzac3201;
+				this.kolodkiResMax = Main.KolodkiResMaxzac3201;
+				this.kolodkiResCurr = Main.KolodkiResCurrzac3201;
+				this.acceleration = Main.Accelerationzac3201;
+				this.brakeForce = Main.BrakeForcezac3201;
+				this.damage = Main.Damagezac3201;
+				this.maxacceleration = Main.Maxaccelerationzac3201;
+				this.maxbrakeForce = Main.MaxbrakeForcezac3201;
+				this.maxdamage = Main.Maxdamagezac3201;
+				this.fuel = Main.Fuelzac3201;
+				this.carrying = Main.Carryingzac3201;
+				this.maxspeed = Main.MaxSpeedzac3201;
+				this.maxfuel = Dvigateli.Maxfuelzac3201;
+				this.dvig = Dvigateli.Dvigzac3201;
 				switch (this.dvig)
 				{
 					case 23:
@@ -5880,9 +5880,9 @@ public class Sto : MonoBehaviour
 						this.Motor28.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.Toplivozac3201;
-				this.bak = global::Dvigateli.Bakzac3201;
-				this.kol = global::Dvigateli.Kolzac3201;
+				this.toplivo = Dvigateli.Toplivozac3201;
+				this.bak = Dvigateli.Bakzac3201;
+				this.kol = Dvigateli.Kolzac3201;
 				switch (this.kol)
 				{
 					case 1:
@@ -5902,21 +5902,21 @@ public class Sto : MonoBehaviour
 			case 46:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxKzac685;
-				this.motorResCurr = global::Main.MotorResCurrKzac685;
-				this.kolodkiResMax = global::Main.KolodkiResMaxKzac685;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrKzac685;
-				this.acceleration = global::Main.AccelerationKzac685;
-				this.brakeForce = global::Main.BrakeForceKzac685;
-				this.damage = global::Main.DamageKzac685;
-				this.maxacceleration = global::Main.MaxaccelerationKzac685;
-				this.maxbrakeForce = global::Main.MaxbrakeForceKzac685;
-				this.maxdamage = global::Main.MaxdamageKzac685;
-				this.fuel = global::Main.FuelKzac685;
-				this.carrying = global::Main.CarryingKzac685;
-				this.maxspeed = global::Main.MaxSpeedKzac685;
-				this.maxfuel = global::Dvigateli.MaxfuelKzac685;
-				this.dvig = global::Dvigateli.DvigKzac685;
+				this.motorResMax = Main.MotorResMaxKzac685;
+				this.motorResCurr = Main.MotorResCurrKzac685;
+				this.kolodkiResMax = Main.KolodkiResMaxKzac685;
+				this.kolodkiResCurr = Main.KolodkiResCurrKzac685;
+				this.acceleration = Main.AccelerationKzac685;
+				this.brakeForce = Main.BrakeForceKzac685;
+				this.damage = Main.DamageKzac685;
+				this.maxacceleration = Main.MaxaccelerationKzac685;
+				this.maxbrakeForce = Main.MaxbrakeForceKzac685;
+				this.maxdamage = Main.MaxdamageKzac685;
+				this.fuel = Main.FuelKzac685;
+				this.carrying = Main.CarryingKzac685;
+				this.maxspeed = Main.MaxSpeedKzac685;
+				this.maxfuel = Dvigateli.MaxfuelKzac685;
+				this.dvig = Dvigateli.DvigKzac685;
 				switch (this.dvig)
 				{
 					case 24:
@@ -5932,9 +5932,9 @@ public class Sto : MonoBehaviour
 						this.Motor29.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.ToplivoKzac685;
-				this.bak = global::Dvigateli.BakKzac685;
-				this.kol = global::Dvigateli.KolKzac685;
+				this.toplivo = Dvigateli.ToplivoKzac685;
+				this.bak = Dvigateli.BakKzac685;
+				this.kol = Dvigateli.KolKzac685;
 				switch (this.kol)
 				{
 					case 1:
@@ -5954,21 +5954,21 @@ public class Sto : MonoBehaviour
 			case 47:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxzac3205;
-				this.motorResCurr = global::Main.MotorResCurrzac3205;
-				this.kolodkiResMax = global::Main.KolodkiResMaxzac3205;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrzac3205;
-				this.acceleration = global::Main.Accelerationzac3205;
-				this.brakeForce = global::Main.BrakeForcezac3205;
-				this.damage = global::Main.Damagezac3205;
-				this.maxacceleration = global::Main.Maxaccelerationzac3205;
-				this.maxbrakeForce = global::Main.MaxbrakeForcezac3205;
-				this.maxdamage = global::Main.Maxdamagezac3205;
-				this.fuel = global::Main.Fuelzac3205;
-				this.carrying = global::Main.Carryingzac3205;
-				this.maxspeed = global::Main.MaxSpeedzac3205;
-				this.maxfuel = global::Dvigateli.Maxfuelzac3205;
-				this.dvig = global::Dvigateli.Dvigzac3205;
+				this.motorResMax = Main.MotorResMaxzac3205;
+				this.motorResCurr = Main.MotorResCurrzac3205;
+				this.kolodkiResMax = Main.KolodkiResMaxzac3205;
+				this.kolodkiResCurr = Main.KolodkiResCurrzac3205;
+				this.acceleration = Main.Accelerationzac3205;
+				this.brakeForce = Main.BrakeForcezac3205;
+				this.damage = Main.Damagezac3205;
+				this.maxacceleration = Main.Maxaccelerationzac3205;
+				this.maxbrakeForce = Main.MaxbrakeForcezac3205;
+				this.maxdamage = Main.Maxdamagezac3205;
+				this.fuel = Main.Fuelzac3205;
+				this.carrying = Main.Carryingzac3205;
+				this.maxspeed = Main.MaxSpeedzac3205;
+				this.maxfuel = Dvigateli.Maxfuelzac3205;
+				this.dvig = Dvigateli.Dvigzac3205;
 				switch (this.dvig)
 				{
 					case 25:
@@ -5984,9 +5984,9 @@ public class Sto : MonoBehaviour
 						this.Motor29.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.Toplivozac3205;
-				this.bak = global::Dvigateli.Bakzac3205;
-				this.kol = global::Dvigateli.Kolzac3205;
+				this.toplivo = Dvigateli.Toplivozac3205;
+				this.bak = Dvigateli.Bakzac3205;
+				this.kol = Dvigateli.Kolzac3205;
 				switch (this.kol)
 				{
 					case 1:
@@ -6006,21 +6006,21 @@ public class Sto : MonoBehaviour
 			case 48:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxliaz;
-				this.motorResCurr = global::Main.MotorResCurrliaz;
-				this.kolodkiResMax = global::Main.KolodkiResMaxliaz;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrliaz;
-				this.acceleration = global::Main.Accelerationliaz;
-				this.brakeForce = global::Main.BrakeForceliaz;
-				this.damage = global::Main.Damageliaz;
-				this.maxacceleration = global::Main.Maxaccelerationliaz;
-				this.maxbrakeForce = global::Main.MaxbrakeForceliaz;
-				this.maxdamage = global::Main.Maxdamageliaz;
-				this.fuel = global::Main.Fuelliaz;
-				this.carrying = global::Main.Carryingliaz;
-				this.maxspeed = global::Main.MaxSpeedliaz;
-				this.maxfuel = global::Dvigateli.Maxfuelliaz;
-				this.dvig = global::Dvigateli.Dvigliaz;
+				this.motorResMax = Main.MotorResMaxliaz;
+				this.motorResCurr = Main.MotorResCurrliaz;
+				this.kolodkiResMax = Main.KolodkiResMaxliaz;
+				this.kolodkiResCurr = Main.KolodkiResCurrliaz;
+				this.acceleration = Main.Accelerationliaz;
+				this.brakeForce = Main.BrakeForceliaz;
+				this.damage = Main.Damageliaz;
+				this.maxacceleration = Main.Maxaccelerationliaz;
+				this.maxbrakeForce = Main.MaxbrakeForceliaz;
+				this.maxdamage = Main.Maxdamageliaz;
+				this.fuel = Main.Fuelliaz;
+				this.carrying = Main.Carryingliaz;
+				this.maxspeed = Main.MaxSpeedliaz;
+				this.maxfuel = Dvigateli.Maxfuelliaz;
+				this.dvig = Dvigateli.Dvigliaz;
 				switch (this.dvig)
 				{
 					case 30:
@@ -6036,9 +6036,9 @@ public class Sto : MonoBehaviour
 						this.Motor32.SetActive(true);
 						break;
 				}
-				this.toplivo = global::Dvigateli.Toplivoliaz;
-				this.bak = global::Dvigateli.Bakliaz;
-				this.kol = global::Dvigateli.Kolliaz;
+				this.toplivo = Dvigateli.Toplivoliaz;
+				this.bak = Dvigateli.Bakliaz;
+				this.kol = Dvigateli.Kolliaz;
 				switch (this.kol)
 				{
 					case 1:
@@ -6058,30 +6058,30 @@ public class Sto : MonoBehaviour
 			case 49:
 				this.CloseMotorRemont();
 				this.CloseKolodkaRemont();
-				this.motorResMax = global::Main.MotorResMaxikarus;
-				this.motorResCurr = global::Main.MotorResCurrikarus;
-				this.kolodkiResMax = global::Main.KolodkiResMaxikarus;
-				this.kolodkiResCurr = global::Main.KolodkiResCurrikarus;
-				this.acceleration = global::Main.Accelerationikarus;
-				this.brakeForce = global::Main.BrakeForceikarus;
-				this.damage = global::Main.Damageikarus;
-				this.maxacceleration = global::Main.Maxaccelerationikarus;
-				this.maxbrakeForce = global::Main.MaxbrakeForceikarus;
-				this.maxdamage = global::Main.Maxdamageikarus;
-				this.fuel = global::Main.Fuelikarus;
-				this.carrying = global::Main.Carryingikarus;
-				this.maxspeed = global::Main.MaxSpeedikarus;
-				this.maxfuel = global::Dvigateli.Maxfuelikarus;
-				this.dvig = global::Dvigateli.Dvigikarus;
+				this.motorResMax = Main.MotorResMaxikarus;
+				this.motorResCurr = Main.MotorResCurrikarus;
+				this.kolodkiResMax = Main.KolodkiResMaxikarus;
+				this.kolodkiResCurr = Main.KolodkiResCurrikarus;
+				this.acceleration = Main.Accelerationikarus;
+				this.brakeForce = Main.BrakeForceikarus;
+				this.damage = Main.Damageikarus;
+				this.maxacceleration = Main.Maxaccelerationikarus;
+				this.maxbrakeForce = Main.MaxbrakeForceikarus;
+				this.maxdamage = Main.Maxdamageikarus;
+				this.fuel = Main.Fuelikarus;
+				this.carrying = Main.Carryingikarus;
+				this.maxspeed = Main.MaxSpeedikarus;
+				this.maxfuel = Dvigateli.Maxfuelikarus;
+				this.dvig = Dvigateli.Dvigikarus;
 				// Id 49 has a single engine, so a plain equality check replaces the switch.
 				if (this.dvig == 33)
 				{
 					this.costmotor = 70000;
 					this.Motor33.SetActive(true);
 				}
-				this.toplivo = global::Dvigateli.Toplivoikarus;
-				this.bak = global::Dvigateli.Bakikarus;
-				this.kol = global::Dvigateli.Kolikarus;
+				this.toplivo = Dvigateli.Toplivoikarus;
+				this.bak = Dvigateli.Bakikarus;
+				this.kol = Dvigateli.Kolikarus;
 				switch (this.kol)
 				{
 					case 1:
