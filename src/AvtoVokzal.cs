@@ -67,7 +67,7 @@ public class AvtoVokzal : MonoBehaviour
 
         // Pay is distance × priceGruz × carrying; Update forces priceGruz to 1, e.g. 300 × 1 × 20
         // gives 6000.
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();
@@ -99,7 +99,7 @@ public class AvtoVokzal : MonoBehaviour
                 break;
         }
 
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();
@@ -131,7 +131,7 @@ public class AvtoVokzal : MonoBehaviour
                 break;
         }
 
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();
@@ -170,7 +170,7 @@ public class AvtoVokzal : MonoBehaviour
                 break;
         }
 
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();
@@ -202,7 +202,7 @@ public class AvtoVokzal : MonoBehaviour
                 break;
         }
 
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();
@@ -214,14 +214,13 @@ public class AvtoVokzal : MonoBehaviour
     public void PlayBorovsk()
     {
         this.PanelInfo.SetActive(true);
-        string text = nameCity;
-        if (text == "yugan")
+        if (this.nameCity == "yugan")
         {
             this.rasstoyanie = 260;
             this.way = 21;
         }
 
-        this.cost = (float)this.rasstoyanie * this.priceGruz * this.carrying;
+        this.cost = this.rasstoyanie * this.priceGruz * this.carrying;
         this.costText.text = this.cost.ToString();
         this.rasstoyanieText.text = this.rasstoyanie.ToString();
         this.carryingText.text = this.carrying.ToString();

@@ -4664,20 +4664,20 @@ public class Sto : MonoBehaviour
 	/// <summary>
 	/// Restores engine life, acceleration and damage to their maximums. The charge is 70% of the
 	/// engine price, scaled by the share of life that was used. Example: with 5000 left of 20000
-	/// and costmotor 5000, num is 0.25, so the charge is (0.75 * 5000) * 0.7 = 2625. A full engine
-	/// costs 0.
+	/// and costmotor 5000, motorResLeft is 0.25, so the charge is (0.75 * 5000) * 0.7 = 2625. A full
+	/// engine costs 0.
 	/// </summary>
 	public void RemontMotor()
 	{
 		// The ratio has to be read before motorResCurr is reset; afterwards it would always be 1
 		// and the repair would cost nothing. A motorResMax of 0 makes this NaN or infinity.
-		float num = this.motorResCurr / this.motorResMax;
+		float motorResLeft = this.motorResCurr / this.motorResMax;
 		this.motorResCurr = this.motorResMax;
 		this.acceleration = this.maxacceleration;
 		this.damage = this.maxdamage;
 		// The int cast drops the fraction, so 2625.9 becomes 2625. This formula must stay the same
 		// as the price text built at the end of Updater.
-		Main.Money -= (int)(((1f - num) * (this.costmotor)) * 0.7f);
+		Main.Money -= (int)((1f - motorResLeft) * this.costmotor * 0.7f);
 		this.SetSTO();
 		this.Updater();
 	}
@@ -6105,11 +6105,11 @@ public class Sto : MonoBehaviour
 		}
 		// Same repair ratio as RemontMotor, recomputed here so that the price shown matches what
 		// would be charged. Example: 0 km left gives the full 70% of costmotor.
-		float num = this.motorResCurr / this.motorResMax;
-		this.motortextcur.text = "Engine life \n" + (this.motorResCurr).ToString() + "km";
-		this.kolodkitextcur.text = "Brake pads life \n" + (this.kolodkiResCurr).ToString() + "km";
+		float motorResLeft = this.motorResCurr / this.motorResMax;
+		this.motortextcur.text = "Engine life \n" + this.motorResCurr.ToString() + "km";
+		this.kolodkitextcur.text = "Brake pads life \n" + this.kolodkiResCurr.ToString() + "km";
 		// The cast truncates exactly as in RemontMotor. The "R" suffix is only display text.
-		this.costmotorText.text = (((int)(((1f - num) * (this.costmotor)) * 0.7f))).ToString() + "R";
-		this.costkolotdkiText.text = (this.costkolodki).ToString() + "R";
+		this.costmotorText.text = ((int)((1f - motorResLeft) * this.costmotor * 0.7f)).ToString() + "R";
+		this.costkolotdkiText.text = this.costkolodki.ToString() + "R";
 	}
 }
