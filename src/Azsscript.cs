@@ -117,9 +117,7 @@ public class Azsscript : MonoBehaviour
 	/// </summary>
 	public void Buytoplivo()
 	{
-		float num = this.maxfuel;
-		float num2 = this.fuel;
-		this.targetfuel = (int)(num - num2);
+		this.targetfuel = (int)(this.maxfuel - this.fuel);
 		this.pokupaem = true;
 	}
 
@@ -847,7 +845,7 @@ public class Azsscript : MonoBehaviour
 		// and empty gives 0. Quaternion.Lerp clamps t to 1, so a t of 5 places the needle straight
 		// at the target angle each frame. The start rotation has no effect. A maxfuel of 0 makes
 		// the angle undefined.
-		this.fuelstrelka.transform.rotation = Quaternion.Lerp(base.transform.rotation, Quaternion.Euler(0f, 0f, this.fuel / this.maxfuel * -102f), 5f);
+		this.fuelstrelka.transform.rotation = Quaternion.Lerp(this.transform.rotation, Quaternion.Euler(0f, 0f, this.fuel / this.maxfuel * -102f), 5f);
 		// Runs every frame, not only while pumping. It rewrites the same value when nothing
 		// changed.
 		this.SetNewParams();

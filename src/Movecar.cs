@@ -930,8 +930,7 @@ public class Movecar : MonoBehaviour
 		this.angleCar = this.prefcarclon.transform.localEulerAngles.z;
 		// The switch uses the carnumber taken in Awake, so changing Main.CarNumber later does not
 		// switch which stored values are read.
-		int num = this.carnumber;
-		switch (num)
+		switch (this.carnumber)
 		{
 		case 1:
 		case 8:
@@ -1203,10 +1202,10 @@ public class Movecar : MonoBehaviour
 		}
 		// Quaternion.Lerp clamps t to 1, so t = 5 returns the target rotation outright. The needle
 		// angle is speed / -0.4363 degrees, about 2.29 degrees clockwise per speed unit.
-		this.strelka.transform.rotation = Quaternion.Lerp(base.transform.rotation, Quaternion.Euler(0f, 0f, this.speed / -0.4363f), 5f);
+		this.strelka.transform.rotation = Quaternion.Lerp(this.transform.rotation, Quaternion.Euler(0f, 0f, this.speed / -0.4363f), 5f);
 		// The fuel needle sweeps 102 degrees clockwise from empty to full. Half a tank gives -51
 		// degrees. maxfuel must be non-zero, or the ratio is not finite.
-		this.fuelstrelka.transform.rotation = Quaternion.Lerp(base.transform.rotation, Quaternion.Euler(0f, 0f, this.fuel / this.maxfuel * -102f), 5f);
+		this.fuelstrelka.transform.rotation = Quaternion.Lerp(this.transform.rotation, Quaternion.Euler(0f, 0f, this.fuel / this.maxfuel * -102f), 5f);
 		// The low-fuel lamp lights below 20 % of the tank.
 		if (this.fuel / this.maxfuel < 0.2f)
 		{
@@ -1240,14 +1239,14 @@ public class Movecar : MonoBehaviour
 		{
 			// The car's viewport depth is reused, so the offset below is measured in the plane of
 			// the car.
-			Vector3 vector = base.GetComponent<Camera>().WorldToViewportPoint(new Vector3(this.target.position.x, this.target.position.y, this.target.position.z));
+			Vector3 carViewportPoint = this.GetComponent<Camera>().WorldToViewportPoint(this.target.position);
 			// The offset moves the camera so the car sits at 45 % of the width and height of the
 			// view, slightly left of and below centre.
-			Vector3 b = new Vector3(this.target.position.x, this.target.position.y, this.target.position.z) - base.GetComponent<Camera>().ViewportToWorldPoint(new Vector3(0.45f, 0.45f, vector.z));
-			Vector3 target = base.transform.position + b;
+			Vector3 offset = this.target.position - this.GetComponent<Camera>().ViewportToWorldPoint(new Vector3(0.45f, 0.45f, carViewportPoint.z));
+			Vector3 cameraTarget = this.transform.position + offset;
 			// velocity carries SmoothDamp state between steps and must not be reset each call.
 			// dampTime sets roughly how long the camera lags.
-			base.transform.position = Vector3.SmoothDamp(base.transform.position, target, ref this.velocity, this.dampTime);
+			this.transform.position = Vector3.SmoothDamp(this.transform.position, cameraTarget, ref this.velocity, this.dampTime);
 		}
 		if (!this.brakeclickedIs)
 		{
@@ -1260,47 +1259,47 @@ public class Movecar : MonoBehaviour
 					// motor speed is negative, so subtracting (acceleration - 136.8) drives
 					// forward more weakly on a positive tilt. The lower bound maxSpeed + 2 * 136.8
 					// also lowers the top forward speed on that slope.
-					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.acceleration - this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f * 2f, this.maxBackSpeed);
+					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.acceleration - this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f * 2f, this.maxBackSpeed);
 				}
 				else if (this.backWheel.motorSpeed < 0f)
 				{
 					// Coasting while moving forward (negative speed): the upper bound of 0 stops
 					// the motor from flipping into reverse. The 2.5 factor makes the slope pull on
 					// a free-rolling car stronger than under power.
-					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f * 2f, 0f);
+					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f * 2f, 0f);
 				}
 				else if (this.backWheel.motorSpeed > 0f)
 				{
 					// Coasting while moving backward (positive speed): the lower bound of 0 keeps
 					// the motor from crossing into forward.
-					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
+					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
 				}
 				else if (this.angleCar < 0f)
 				{
 					// At exactly zero speed, the tilt sign picks the direction the car starts to
 					// roll. Negative tilts use the forward-side clamp.
-					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f * 2f, 0f);
+					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f * 2f, 0f);
 				}
 				else
 				{
-					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
+					this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
 				}
 			}
 			else if (this.backWheel.motorSpeed < 0f)
 			{
-				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f * 2f, 0f);
+				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f * 2f, 0f);
 			}
 			else if (this.backWheel.motorSpeed > 0f)
 			{
-				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
+				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
 			}
 			else if (this.angleCar < 0f)
 			{
-				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f * 2f, 0f);
+				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, this.maxSpeed + this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f * 2f, 0f);
 			}
 			else
 			{
-				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * 3.1415927f * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
+				this.backWheel.motorSpeed = Mathf.Clamp(this.backWheel.motorSpeed - (-this.deacceleration - 2.5f * this.gravity * Mathf.PI * (this.angleCar / 180f) * 80f) * Time.deltaTime, 0f, this.maxBackSpeed);
 			}
 		}
 		else if (this.backWheel.motorSpeed > 0f)

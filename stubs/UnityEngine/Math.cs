@@ -125,6 +125,8 @@ namespace UnityEngine
 
     public static class Mathf
     {
+        public const float PI = (float)Math.PI;
+
         public static float Clamp(float value, float min, float max)
         {
             return value < min ? min : value > max ? max : value;
